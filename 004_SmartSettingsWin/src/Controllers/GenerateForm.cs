@@ -201,7 +201,7 @@ namespace SmartSettings.Win.Controllers
                 case UserControlType.String:
                     obj = new UserControlLabelTextBox
                     {
-                        Value = dataUserControl.Values,
+                        Value = (string)dataUserControl.Values,
                         Type = line.type,
                     };
                     break;
