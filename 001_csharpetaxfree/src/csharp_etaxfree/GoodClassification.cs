@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GBI.Administracao.Model;
-using GBI.Service.TaxFree;
 
 namespace csharp_etaxfree
 {

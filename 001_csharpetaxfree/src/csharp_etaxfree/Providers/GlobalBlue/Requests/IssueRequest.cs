@@ -1,5 +1,4 @@
 using csharp_etaxfree.Objects;
-using csharp_etaxfree.Objects.InvoiceExtensions;
 using Newtonsoft.Json;
 using System.Xml.Linq;
 using ZENRIRO;
