@@ -17,6 +17,9 @@ namespace S50cSC22
     [ComSourceInterfaces("S50cSC22.__BSOSCCustomer\0\0")]
     public class BSOSCCustomerClass : _BSOSCCustomer, BSOSCCustomer, __BSOSCCustomer_Event
     {
+        public virtual extern event __BSOSCCustomer_LedgerAcountBalanceReceivedEventHandler LedgerAcountBalanceReceived;
+        public virtual extern event __BSOSCCustomer_PointBalanceReceivedEventHandler PointBalanceReceived;
+
         #region ================  PUBLIC METHODS  ================
 
         /// <summary>

@@ -12,6 +12,11 @@ namespace S50cSC22
     [ComImport, ComSourceInterfaces("S50cSC22.__BSOSCEngine\0\0"), Guid("8C6D5415-54BC-4FE7-A9D2-CD79A88CD88F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class BSOSCEngineClass : _BSOSCEngine, BSOSCEngine, __BSOSCEngine_Event
     {
+        [DispId(0x68030001)]
+        public virtual extern S50cBO22.ConfStores CurrentStore { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030000)]
+        public virtual extern bool IsEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
+        public virtual extern event __BSOSCEngine_ProgressEventHandler Progress;
         /// <summary>
         /// Each Create...Services call returns a COM interface marshalled as such; the wrapper
         /// holds a runtime callable wrapper that the caller owns.

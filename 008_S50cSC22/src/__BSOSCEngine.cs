@@ -21,4 +21,7 @@ namespace S50cSC22
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void Progress([In] double Percent, [In] [MarshalAs(UnmanagedType.BStr)] string Message);
 	}
+
+	[ComVisible(false)]
+	public delegate void __BSOSCEngine_ProgressEventHandler([In] double Percent, [In] [MarshalAs(UnmanagedType.BStr)] string Message);
 }

@@ -22,4 +22,7 @@ namespace S50cSC22
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void TaskProgress([In] [MarshalAs(UnmanagedType.BStr)] string TaskName, [In] [MarshalAs(UnmanagedType.BStr)] string Message, [In] int ProgressPercent, [In] [Out] ref bool Cancel);
 	}
+
+	[ComVisible(false)]
+	public delegate void __BSOSCItemTrans_TaskProgressEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string TaskName, [In] [MarshalAs(UnmanagedType.BStr)] string Message, [In] int ProgressPercent, [In] [Out] ref bool Cancel);
 }

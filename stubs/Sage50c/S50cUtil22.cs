@@ -1,0 +1,8 @@
+// Stand-in for the host's S50cUtil22 type library (utility objects). Types are partial so that
+// others can add their members beside them.
+namespace S50cUtil22
+{
+    public partial interface clsArrayString
+    {
+    }
+}
