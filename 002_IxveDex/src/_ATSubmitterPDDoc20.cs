@@ -3,7 +3,7 @@ namespace IxveDex
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using callarix.efat.core.Models;
+    using sagept.efat.core.Models;
 
     /// <summary>
     /// COM import of a dual dispatch interface. The Guid and every DispId are the binary contract

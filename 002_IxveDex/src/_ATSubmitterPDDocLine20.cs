@@ -3,7 +3,7 @@ namespace IxveDex
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using callarix.efat.core.Models;
+    using sagept.efat.core.Models;
 
     /// <summary>
     /// Line contract. CreateLine returns the coclass type, not this interface, so the result

@@ -3,7 +3,7 @@ namespace IxveDex
   using System;
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
-  using callarix.efat.core.Models;
+  using sagept.efat.core.Models;
 
   /// <summary>
   /// COM dual interface for one withholding-tax document line; the GUID and DispIds must match the
