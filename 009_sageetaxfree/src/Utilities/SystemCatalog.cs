@@ -1,20 +1,9 @@
 using System;
 using System.Data.SqlClient;
-using SmartFramework.eGateway.Sage50c;
 using System.Xml.Serialization;
-using SmartFramework.V5.Data.SqlClient;
-using sage_etaxfree.Sage50C;
-using sage_etaxfree.Constants;
-using sage_etaxfree.EtaxfreeService;
-using SmartFramework.eGateway.Sage50c.Data;
-using sage_etaxfree.Config;
-using sage_etaxfree.UIForm;
-using sage_etaxfree.UIForm.Filter;
-using sage_etaxfree.UIForm.Flat;
 
 using System.Windows.Forms;
 using System.Xml.Linq;
-using sage_etaxfree.Logger;
 
 namespace sage_etaxfree.Utilities
 {
