@@ -10,6 +10,7 @@ using S50cBO22;
 
 namespace CyteTec
 {
+#if BL22_REPEATS // _GlobalSettings ... _IUIMenu stand again, with their coclasses, in their own XClass.cs files, which are built
 	/// <summary>
 	/// Dual COM interface bound by early binding through the vtable and late binding through the
 	/// DispIds below, so member order, signatures and DispIds must stay as the type library
@@ -309,6 +310,7 @@ namespace CyteTec
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ToolClick([MarshalAs(UnmanagedType.BStr)][In] string Name, [MarshalAs(UnmanagedType.BStr)][In] string Id);
 	}
+#endif
 
 	[ComImport]
 	[Guid("11C3AD0B-73AD-491E-AE18-305AB0FE0B2A")]

@@ -229,11 +229,8 @@ namespace CyteTec
         /// Same pattern as on _ExtendedEventResult: one DispId, three accessors of a single VARIANT
         /// property called data. Keep the three DispIds identical.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.Struct)]
-        [SpecialName]
         [DispId(1073938434)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        object get_data();
+        object data { [return: MarshalAs(UnmanagedType.Struct)] get; [param: MarshalAs(UnmanagedType.Struct)] set; }
         
         [SpecialName]
         [DispId(1073938434)]
@@ -242,14 +239,7 @@ namespace CyteTec
                     [In()]
                     [MarshalAs(UnmanagedType.Struct)]
                     ref object data);
-        
-        [SpecialName]
-        [DispId(1073938434)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void set_data(
-                    [In()]
-                    [MarshalAs(UnmanagedType.Struct)]
-                    ref object data);
+
     }
     
     [Guid("9ED9BAFE-6836-48E6-BDE8-D97F35052E06")]

@@ -6,18 +6,15 @@ namespace CyteTec
     /// Hidden versioned interface describing extender event arguments.
     /// </summary>
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("1E11B9C7-EC72-42D3-8AA7-B0232468F34F"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ExtenderEventArgs___v0
+    public interface ExtenderEventArgs
     {
         /// <summary>
         /// The data accessors use the same DispId, so COM sees them as one property.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime), System.Runtime.CompilerServices.SpecialName, System.Runtime.InteropServices.DispId(0x40030002)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        object get_data();
+        [System.Runtime.InteropServices.DispId(0x40030002)]
+        object data { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] set; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime), System.Runtime.CompilerServices.SpecialName, System.Runtime.InteropServices.DispId(0x40030002)]
         void let_data([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object data);
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime), System.Runtime.CompilerServices.SpecialName, System.Runtime.InteropServices.DispId(0x40030002)]
-        void set_data([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object data);
 
         /// <summary>
         /// The result object is read-only here; handlers change its contents rather than replacing

@@ -6,7 +6,7 @@ namespace CyteTec
 	[Guid("F6D75D94-DF7F-4624-BE03-337F7B1895A3")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class ExtenderMenuItemClass : _ExtenderMenuItem, ExtenderMenuItem
+	public partial class ExtenderMenuItemClass : _ExtenderMenuItem, ExtenderMenuItem
 	{
 		/// <summary>
 		/// 1610809345 is 0x60030001.

@@ -15,7 +15,7 @@ namespace CyteTec
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComVisible(true)]
     [Guid("29e9add8-262a-4b93-8d06-0369e508c1e5")]
-    public interface _GlobalSettings
+    public partial interface _GlobalSettings
     {
         [DispId(1610809360)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -95,7 +95,7 @@ namespace CyteTec
     [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     [Guid("D2A6251B-CE68-4981-A145-33F1BC32F6E2")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class GlobalSettingsClass : _GlobalSettings, GlobalSettings
+    public partial class GlobalSettingsClass : _GlobalSettings, GlobalSettings
     {
         /// <summary>
         /// All members are extern COM calls, and their DispIds must stay equal to those on

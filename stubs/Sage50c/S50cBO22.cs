@@ -38,3 +38,26 @@ namespace S50cBO22
     {
     }
 }
+namespace S50cBO22
+{
+    public partial interface SimpleDocumentList { }
+    public partial interface POSPdts { }
+    public partial interface SimpleItemDetailList { }
+    public enum TransactionWarningsEnum {  }
+    public partial interface TransactionStatusFlow { }
+    public partial interface TillScaleSalesman { }
+    public partial interface TenderVoucherList { }
+    public partial interface TenderLineItemList { }
+    public partial interface TenderCheck { }
+    public partial interface TempItemTransationList { }
+    public partial interface TaxableGroupList { }
+    public partial interface Item { }
+    public partial interface IScaleListenerEvents { }
+    public partial interface ConfCommunications { }
+    public enum CashAccountingSchemeTypes {  }
+    public partial interface CIUSPTResultList { }
+}
+namespace S50cBO22
+{
+    public enum PosLogFunctionEnum {  }
+}

@@ -22,3 +22,32 @@ namespace S50cSys22
     {
     }
 }
+namespace S50cSys22
+{
+    public enum TransDocFieldIDEnum {  }
+    public partial interface _IEntity { }
+    public enum PartyTypeEnum {  }
+    public partial interface IEntityList { }
+    public partial interface ExtendedPropertyList { }
+    public enum DocumentTypeEnum {  }
+    public partial interface DocumentList { }
+    public partial interface CurrencyDefinition { }
+    public partial interface User { }
+    public partial interface TransactionIDList { }
+    public partial interface Tender { }
+    public enum StockQtyRuleEnum {  }
+    public partial interface PartyMessageList { }
+    public partial interface ExtraFieldList { }
+    public partial interface Document { }
+    public partial interface ConfWorkstationHardwareList { }
+    public enum HardwareTypeEnum {  }
+    public enum TaxablePersonTypeEnum {  }
+}
+namespace S50cSys22
+{
+    /// <summary>Named values the host hands an extender (a screen's OnInitialize carries its business object under "BSO").</summary>
+    public partial interface ExtendedPropertyList
+    {
+        object get_Value(string PropertyID);
+    }
+}

@@ -6,3 +6,7 @@ namespace S50cUtil22
     {
     }
 }
+namespace S50cUtil22
+{
+    public partial interface clsCollectionAccessKey { }
+}

@@ -6,3 +6,8 @@ namespace VBA
     {
     }
 }
+namespace VBA
+{
+    public enum VbMsgBoxStyle { vbOKOnly = 0 }
+    public enum VbMsgBoxResult {  }
+}
