@@ -4,7 +4,6 @@ namespace IxveDex {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using SageCoreUtil10;
 
     /// <summary>
     /// Dual COM interface imported from an existing type library. Its GUID and every DispId must

@@ -1,6 +1,5 @@
 namespace IxveDex {
     using System;
-    using SageCoreUtil10;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
