@@ -84,12 +84,12 @@ namespace S50cSys22
         public int SalesmanID { get; set; }
 
         public Workstation WorkstationInfo => this;
-        SystemInfo SystemSettings.SystemInfo => this;
+        public SystemInfo SystemInfo => this;
         public LocalDefinitionsSettings LocalDefinitionsSettings => this;
         public LicenseInfo License => this;
         ApplicationLicense LicenseInfo.License => this;
         public CompanyLicense Company => this;
-        TillSession SystemSettings.TillSession => this;
+        public TillSession TillSession => this;
         public Till Till => this;
     }
 
