@@ -29,11 +29,11 @@ namespace Sage50cHost
         /// <summary>The host's data file beside the host program.</summary>
         public static string DefaultSeedFile => Path.Combine(Path.GetDirectoryName(typeof(Company).Assembly.Location), "company.json");
 
-        /// <summary>Opens the company database file, creating and seeding it when it does not exist yet.</summary>
+        /// <summary>Opens the company database file, creating and seeding it when it does not exist yet (or is empty).</summary>
         public static Company Open(string databaseFile, string seedFile = null)
         {
             JObject seed = JObject.Parse(File.ReadAllText(seedFile ?? DefaultSeedFile));
-            bool create = !File.Exists(databaseFile);
+            bool create = !File.Exists(databaseFile) || new FileInfo(databaseFile).Length == 0;
             var company = new Company(databaseFile, seed["system"].ToObject<HostSystemSettings>());
             if (create)
             {
