@@ -35,6 +35,15 @@ namespace BypassSupport
         }
         #endregion
 
+        #region Public void SetEventHandler(ExtenderEvents eventHandler)
+        public void SetEventHandler(ExtenderEvents eventHandler)
+        {
+            _extenderEvents = eventHandler;
+            _extenderEvents.OnInitialize += Template_OpenBefore;
+            _extenderEvents.OnMenuItem += Template_Event;
+        }
+        #endregion
+
         #region Read Write Private properties
         private bool ItemTransactionDetailsFirstTime
         {
@@ -66,8 +75,6 @@ namespace BypassSupport
                     }
                 }
 
-                new FuncPOS(SmartApp).OnFuncPOS(e.data.ToString().ToUpper());
-
                 #region Options
                 if (keyValue.StartsWith("OPT_"))
                 {
@@ -75,7 +82,7 @@ namespace BypassSupport
                     if (!string.IsNullOrEmpty(name))
                     {
                         name = name.Replace("_", string.Empty);
-                        var buttons = new UX_SD_Tools_Header_Buttons_Controller(SmartApp).GetEntities("EventName LIKE '%Opt%' And Name = '" + name.Replace("'", "''"));
+                        var buttons = new UX_SD_Tools_Header_Buttons_Controller(SmartApp).GetEntities("EventName LIKE '%Opt%' And Name = '" + name.Replace("'", "''") + "'");
 
                         var helper = new ToolsHelper(SmartApp, JaldaZo.SmartTools.Sage50c.Extender.MsgTitle);
                         if (buttons != null)

@@ -33,6 +33,7 @@ namespace JaldaZo.SmartTools.Sage50c.Handlers
         private FormSmartTools FormSmartToolsDD { get; set; }
         private SmartLabelForm FormSmartLabel { get; set; }
         private ExtenderSystemEvents _systemEvents;
+        private System.Windows.Forms.Timer ProcessQueueTimer = new System.Windows.Forms.Timer { Interval = 60000 };
 
         public SmartApp SmartApp { get; set; }
 
@@ -50,6 +51,20 @@ namespace JaldaZo.SmartTools.Sage50c.Handlers
 
             FormSmartToolsDD = new FormSmartTools(SmartApp, App);
             FormSmartLabel = new SmartLabelForm(SmartApp, LicenseUtility.GetAppID(SmartApp._appName), false);
+        }
+        #endregion
+
+        #region Public void SetEventHandler(ExtenderSystemEvents eventHandler)
+        public void SetEventHandler(ExtenderSystemEvents eventHandler)
+        {
+            _systemEvents = eventHandler;
+            _systemEvents.OnInitialize += SystemEvents_OnInitialize;
+            _systemEvents.OnStartup += SystemEvents_OnStartup;
+            _systemEvents.OnStartup += FuncButtonDD_EventBefore;
+            _systemEvents.OnMenuItem += FuncButtonMsLog_EventBefore;
+
+            ProcessQueueTimer.Tick += (sender, e) => ProcessQueueTimer_TickMSLog_Tick();
+            ProcessQueueTimer.Start();
         }
         #endregion
 
@@ -109,6 +124,28 @@ namespace JaldaZo.SmartTools.Sage50c.Handlers
         #endregion
 
         #region Private methods
+
+        #region Private void SystemEvents_OnInitialize(object sender, ExtenderEventArgs e)
+        private void SystemEvents_OnInitialize(object sender, ExtenderEventArgs e)
+        {
+            // The host hands the menu the add-in extends under "Menu"
+            AddEntry((ExtenderMenuItem)((S50cSys22.ExtendedPropertyList)e.data).get_Value("Menu"), App.Ribbon);
+        }
+        #endregion
+
+        #region Private void SystemEvents_OnStartup(object sender, ExtenderEventArgs e)
+        private void SystemEvents_OnStartup(object sender, ExtenderEventArgs e)
+        {
+            var properties = (S50cSys22.ExtendedPropertyList)e.data;
+            GFWindow = (IChildWindow)properties.get_Value("ChildWindow");
+            GFWindow2 = (IChildWindow)properties.get_Value("ChildWindow2");
+            WorkspaceWindow = (IWorkspaceWindow)properties.get_Value("WorkspaceWindow");
+            DialogWin = (IDialogWindow)properties.get_Value("DialogWindow");
+            UITransaction = (IUITransaction)properties.get_Value("UITransaction");
+            UIMasterTable = (IUIMasterTable)properties.get_Value("UIMasterTable");
+            UIMenu = (IUIMenu)properties.get_Value("UIMenu");
+        }
+        #endregion
 
         #region Private void ProcessQueueTimer_TickMSLog_Tick()
         private void ProcessQueueTimer_TickMSLog_Tick()
