@@ -1,6 +1,6 @@
 // Stand-in for the host program's engine and main window (S50cCore22): it holds the open company's
 // system settings, data manager, DSO cache and global settings, creates add-ins by their ProgId,
-// hands each its system events object and raises them (OnInitialize, and OnMenuItem from the
+// hands each its system events object and raises them (OnInitialize, OnStartup, and OnMenuItem from the
 // window's menu and function keys), and opens declaration screens on sale documents.
 using System;
 using System.Collections.Generic;
@@ -68,7 +68,7 @@ namespace S50cCore22
             return (VBA.VbMsgBoxResult)(int)MessageBox.Show(prompt, title, (MessageBoxButtons)((int)buttons & 0x7), (MessageBoxIcon)((int)buttons & 0x70));
         }
 
-        /// <summary>Creates the add-in registered under progId, initialises it, hands it its system events and raises OnInitialize.</summary>
+        /// <summary>Creates the add-in registered under progId, initialises it, hands it its system events and raises OnInitialize and OnStartup (its child window under "ChildWindow").</summary>
         public ISageExtender LoadAddin(string progId)
         {
             Type type = FindProgId(progId) ?? throw new ArgumentException("No library in reach has an add-in with ProgId " + progId);
@@ -78,6 +78,7 @@ namespace S50cCore22
             _addins.Add((addin, events));
             addin.SetExtenderSystemEventHandler(events);
             host.Raise("OnInitialize", this, HostMenu.EventArgs(HostMenu.PropertyList(("Menu", AddinsMenu))));
+            host.Raise("OnStartup", this, HostMenu.EventArgs(HostMenu.PropertyList(("ChildWindow", HostWindow.ChildWindow()))));
             ShowStatus();
             return addin;
         }
