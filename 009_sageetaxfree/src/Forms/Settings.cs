@@ -1,7 +1,6 @@
 using csharp_etaxfree;
 using csharp_etaxfree.Objects;
 using sage_etaxfree.Forms;
-using sage_etaxfree.General;
 using sage_etaxfree.Objects;
 using sage_etaxfree.SQL;
 using SmartFramework.Sage50c.Interfaces;

@@ -17,7 +17,7 @@ namespace sage_etaxfree.SQL
         }
 
         /// <summary>
-        /// Each tuple is (description, tax code): the display text first, the value second. An
+        /// Each item is (Text = description, Value = tax code), as the settings combos read it. An
         /// empty result gives an empty list. Null is returned only when the recordset has no
         /// columns.
         /// </summary>
@@ -33,7 +33,7 @@ namespace sage_etaxfree.SQL
                 List<object> tg = new List<object>();
                 while (!rs.EOF)
                 {
-                    tg.Add(new Tuple<string, string>(rs.Fields[1].Value.ToString(), rs.Fields[0].Value.ToString()));
+                    tg.Add(new { Text = rs.Fields[1].Value.ToString(), Value = rs.Fields[0].Value.ToString() });
                     rs.MoveNext();
                 }
                 return tg;
@@ -43,7 +43,7 @@ namespace sage_etaxfree.SQL
 
         /// <summary>
         /// The list must hold at least one code, because an empty list produces IN (), which SQL
-        /// Server rejects. Tuples are (TEXTFLD3, ITEMNO), in ITEMNO order.
+        /// Server rejects. Items are (Text = TEXTFLD3, Value = ITEMNO), in ITEMNO order.
         /// </summary>
         public List<object> GetBailItems(List<string> listTaxExemptionReasonCode)
         {
@@ -57,7 +57,7 @@ namespace sage_etaxfree.SQL
                 List<object> BailItems = new List<object>();
                 while (!rs.EOF)
                 {
-                    BailItems.Add(new Tuple<string, string>(rs.Fields[1].Value.ToString(), rs.Fields[0].Value.ToString()));
+                    BailItems.Add(new { Text = rs.Fields[1].Value.ToString(), Value = rs.Fields[0].Value.ToString() });
                     rs.MoveNext();
                 }
                 return BailItems;
@@ -238,7 +238,7 @@ namespace sage_etaxfree.SQL
         public ADODB.Recordset InsertFuncPos(string func, string description)
         {
             DataProvider dp = _smartApp.Engine.DataManager.MainProvider;
-            string sql = "INSERT INTO FUNCPOS (NAME, ISPSEUDOFUNC, STATUSPOS, AVAILOFFLINE, MINIMUMMODE, FUNCTIONKEY, FUNCTION1, FUNCTION2, EXTERNALPROGRAM, CAPTION, THUMBNAIL, DESC, LINKEDPROGRAM) VALUES ('" + Escape(func) + "', 0, 2, 0, 0, NULL, '" + Escape(func) + "', '" + Escape(func) + "', NULL, '" + Escape(description) + "', '" + Escape(description) + "', NULL)";
+            string sql = "INSERT INTO FUNCPOS (NAME, ISPSEUDOFUNC, STATUSPOS, AVAILOFFLINE, MINIMUMMODE, FUNCTIONKEY, FUNCTION1, FUNCTION2, EXTERNALPROGRAM, CAPTION, THUMBNAIL, DESC, LINKEDPROGRAM) VALUES ('" + Escape(func) + "', 0, 2, 0, 0, NULL, '" + Escape(func) + "', '" + Escape(func) + "', NULL, '" + Escape(description) + "', '" + Escape(description) + "', NULL, NULL)";
             int recordsAffected = 0;
             int options = -1;
             return dp.Execute(sql, ref recordsAffected, ref options);

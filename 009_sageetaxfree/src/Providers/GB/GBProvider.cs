@@ -20,7 +20,6 @@ using sage_etaxfree.Properties;
 using sage_etaxfree.SQL;
 using sage_etaxfree.Utilities;
 using SmartFramework.Core.Utilities;
-using SmartFramework.Sage50c.Constants;
 using SmartFramework.Sage50c.Interfaces;
 using SmartFramework.Sage50c.Utilities;
 using ZXing;
@@ -30,9 +29,12 @@ using S50cSys22;
 using IC2IntegraWebview_Winforms;
 using Bitmap = System.Drawing.Bitmap;
 using Message = sage_etaxfree.Forms.Message;
+using Document = iTextSharp.text.Document;
 
 namespace sage_etaxfree.Providers.GB
 {
+    using Resources = sage_etaxfree.Properties.Resources;
+
     public class GBProvider : IProvider
     {
         private UCGB UCGB;
@@ -502,7 +504,7 @@ namespace sage_etaxfree.Providers.GB
                                                         Paragraph paragraph = new Paragraph();
                                                         Chunk chunk = new Chunk(line);
                                                         chunk.SetBackground(new BaseColor(0, 0, 0));
-                                                        chunk.Font = FontFactory.GetFont("Arial", 8, BaseColor.WHITE);
+                                                        chunk.Font = FontFactory.GetFont("Arial", 8, BaseColor.White);
                                                         paragraph.Alignment = Element.ALIGN_CENTER;
                                                         paragraph.Add(chunk);
                                                         document.Add(paragraph);

@@ -12,6 +12,7 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
+using Message = sage_etaxfree.Forms.Message;
 
 namespace sage_etaxfree.Providers.TT
 {
