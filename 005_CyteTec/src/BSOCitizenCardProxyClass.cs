@@ -13,7 +13,7 @@ namespace CyteTec
 	[Guid("AD41B0DB-FF21-4159-AED1-E60207780674")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("CyteTec.__BSOCitizenCardProxy\0\0")]
-	public class BSOCitizenCardProxyClass : _BSOCitizenCardProxy, BSOCitizenCardProxy, __BSOCitizenCardProxy_Event
+	public partial class BSOCitizenCardProxyClass : _BSOCitizenCardProxy, BSOCitizenCardProxy, __BSOCitizenCardProxy_Event
 	{
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace CyteTec
 	[ComSourceInterfaces("CyteTec.__BSOComissionPlan\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComConversionLoss()]
-	public class BSOComissionPlanClass : _BSOComissionPlan, BSOComissionPlan, __BSOComissionPlan_Event
+	public partial class BSOComissionPlanClass : _BSOComissionPlan, BSOComissionPlan, __BSOComissionPlan_Event
 	{
 
 		/// <summary>

@@ -26,7 +26,7 @@ namespace CyteTec
     [ComSourceInterfaces("CyteTec.__BSOItemTransaction\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class BSOItemTransactionClass : BSOItemTransaction, __BSOItemTransaction_Event, _BSOItemTransaction, _IExtensibilityController
+    public partial class BSOItemTransactionClass : BSOItemTransaction, __BSOItemTransaction_Event, _BSOItemTransaction, _IExtensibilityController
     {
         /// <summary>
         /// InternalCall with MethodCodeType.Runtime marks the body as supplied by the runtime's COM
@@ -418,7 +418,7 @@ namespace CyteTec
         /// </summary>
         [DispId(1610809561)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public extern virtual void InsertBulkDetailItems([In][MarshalAs(UnmanagedType.Interface)] SimpleItemDetailList SimpleItemDetails, [Optional][DefaultParameterValue(5)][In][Out] ref BulkImportOptions ImportFlags);
+        public extern virtual void InsertBulkDetailItems([In][MarshalAs(UnmanagedType.Interface)] SimpleItemDetailList SimpleItemDetails, [Optional][DefaultParameterValue(BulkImportOptions.bioLoadDefaultData | BulkImportOptions.bioWarningBulkStock)][In][Out] ref BulkImportOptions ImportFlags);
 
         /// <summary>
         /// blnLoadDefaultData defaults to true, blnShowProgressStatus to false and

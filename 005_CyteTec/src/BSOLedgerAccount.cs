@@ -95,7 +95,7 @@ namespace CyteTec
   }
 
   // Event interface __BSOLedgerAccount_Event
-  internal sealed class __BSOLedgerAccount_EventProvider
+  internal sealed partial class __BSOLedgerAccount_EventProvider
       : __BSOLedgerAccount_Event
       , IDisposable
   {
@@ -534,7 +534,7 @@ namespace CyteTec
   /// Same lifecycle as __BSOLedgerAccount_EventProvider, applied to the till hardware events. One
   /// shared sink list and one connection point serve all three events.
   /// </summary>
-  internal sealed class __BSOPosHardware_EventProvider
+  internal sealed partial class __BSOPosHardware_EventProvider
       : __BSOPosHardware_Event
       , IDisposable
   {

@@ -14,7 +14,7 @@ namespace CyteTec
     [Guid("AB998007-2382-4DC2-B5DC-A212483F8462")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CyteTec.__BSOLedgerAccount\0\0")]
-    public class BSOLedgerAccountClass : _BSOLedgerAccount, BSOLedgerAccount, __BSOLedgerAccount_Event
+    public partial class BSOLedgerAccountClass : _BSOLedgerAccount, BSOLedgerAccount, __BSOLedgerAccount_Event
     {
         [DispId(0x60070011)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -14,7 +14,7 @@ namespace CyteTec
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("577EEA41-C059-46FF-89FE-0533E1689F43")]
     [ComSourceInterfaces("CyteTec.__BSOOfflineDataRecover\0\0")]
-    public class BSOOfflineDataRecoverClass : _BSOOfflineDataRecover, BSOOfflineDataRecover, __BSOOfflineDataRecover_Event
+    public partial class BSOOfflineDataRecoverClass : _BSOOfflineDataRecover, BSOOfflineDataRecover, __BSOOfflineDataRecover_Event
     {
         [DispId(1610809344)]
         [MethodImpl(MethodImplOptions.InternalCall)]

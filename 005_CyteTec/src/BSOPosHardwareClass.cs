@@ -12,7 +12,7 @@ namespace CyteTec {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CyteTec.__BSOPosHardware\0\0")]
-    public class BSOPosHardwareClass : _BSOPosHardware, BSOPosHardware, __BSOPosHardware_Event {
+    public partial class BSOPosHardwareClass : _BSOPosHardware, BSOPosHardware, __BSOPosHardware_Event {
         
         [DispId(1610809377)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -36,7 +36,7 @@ namespace CyteTec {
         /// </summary>
         [DispId(1610809392)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void LineDisplay_DisplayText([In] LineDisplayMsgTypeEnum LineDisplayMsgType, [In] System.Double dblValue1, [In, MarshalAs(UnmanagedType.BStr)] System.String strValue1, [In] System.Double dblValue2, [In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref AltalorSys22.CurrencyDefinition objCurrency1, [In, Optional, MarshalAs(UnmanagedType.BStr)] System.String strBarcode);
+        public virtual extern void LineDisplay_DisplayText([In] LineDisplayMsgTypeEnum LineDisplayMsgType, [In] System.Double dblValue1, [In, MarshalAs(UnmanagedType.BStr)] System.String strValue1, [In] System.Double dblValue2, [In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref S50cSys22.CurrencyDefinition objCurrency1, [In, Optional, MarshalAs(UnmanagedType.BStr)] System.String strBarcode);
         
         [DispId(1610809393)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -48,7 +48,7 @@ namespace CyteTec {
         /// </summary>
         [DispId(1610809396)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void VideoSurveillance_DisplayText([In] VideoSurveillanceMsgTypeEnum VideoSurveillanceMsgType, [In, Optional] System.Double dblSalesmanID, [In, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] System.String strValue1, [In, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] System.String strValue2, [In, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] System.String strValue3, [In, Optional, DefaultParameterValue(0.0)] System.Double dblValue1, [In, Optional, DefaultParameterValue(0.0)] System.Double dblValue2, [In, Optional, DefaultParameterValue(0.0)] System.Double dblValue3, [In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref AltalorSys22.CurrencyDefinition objCurrency1);
+        public virtual extern void VideoSurveillance_DisplayText([In] VideoSurveillanceMsgTypeEnum VideoSurveillanceMsgType, [In, Optional] System.Double dblSalesmanID, [In, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] System.String strValue1, [In, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] System.String strValue2, [In, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] System.String strValue3, [In, Optional, DefaultParameterValue(0.0)] System.Double dblValue1, [In, Optional, DefaultParameterValue(0.0)] System.Double dblValue2, [In, Optional, DefaultParameterValue(0.0)] System.Double dblValue3, [In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref S50cSys22.CurrencyDefinition objCurrency1);
         
         /// <summary>
         /// The quantity comes back as a Double from the scale call; description and price are
@@ -72,10 +72,10 @@ namespace CyteTec {
         /// </summary>
         [DispId(1610809411)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void AddSubscriber([In, MarshalAs(UnmanagedType.Interface)] AltalorBO22.IPOSHardwareEventHandler Value);
+        public virtual extern void AddSubscriber([In, MarshalAs(UnmanagedType.Interface)] S50cBO22.IPOSHardwareEventHandler Value);
         
         [DispId(1610809412)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void RemoveSubscriber([In, MarshalAs(UnmanagedType.Interface)] AltalorBO22.IPOSHardwareEventHandler Value);
+        public virtual extern void RemoveSubscriber([In, MarshalAs(UnmanagedType.Interface)] S50cBO22.IPOSHardwareEventHandler Value);
     }
 }

@@ -24,7 +24,7 @@ namespace CyteTec
 	[ComImport()]
 	[Guid("73FD048E-C859-4845-8A4A-E57B7DEF2D89")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface BSOPosHardware___v0
+	public interface BSOPosHardware
 	{
 		/// <summary>
 		/// Write-only flag. There is no getter, so the current value can't be read back through

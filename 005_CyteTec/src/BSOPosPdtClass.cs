@@ -28,7 +28,7 @@ namespace CyteTec
 	[ComSourceInterfaces("CyteTec.__BSOPosPdt\0\0")]
 	[ComImport()]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class BSOPosPdtClass : _BSOPosPdt, BSOPosPdt, __BSOPosPdt_Event
+	public partial class BSOPosPdtClass : _BSOPosPdt, BSOPosPdt, __BSOPosPdt_Event
 	{
 		/// <summary>
 		/// Reads the items from the handheld terminal described by objPosPdt.

@@ -19,7 +19,7 @@ namespace CyteTec
 	/// COM-imported scale class. Events are raised through __BSOPosScale.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None), Guid("54E719C1-CC55-4F38-BD41-96533C714C1C"), ComSourceInterfaces("CyteTec.__BSOPosScale\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class BSOPosScaleClass : _BSOPosScale, BSOPosScale, __BSOPosScale_Event
+	public partial class BSOPosScaleClass : _BSOPosScale, BSOPosScale, __BSOPosScale_Event
 	{
 		/// <summary>
 		/// The weight is written back through the ref argument, so the caller must pass a variable.

@@ -3,8 +3,8 @@ namespace CyteTec
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using AltalorBO22;
-    using AltalorSys22;
+    using S50cBO22;
+    using S50cSys22;
 
     /// <summary>
     /// The runtime creates the COM object identified by this GUID, so it must match the component's

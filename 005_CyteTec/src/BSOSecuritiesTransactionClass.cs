@@ -17,7 +17,7 @@ namespace CyteTec {
     [Guid("BDE51A6E-6A14-4B3D-B9B1-54FD39E66B97")]
     [ComSourceInterfaces("CyteTec.__BSOSecuritiesTransaction\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class BSOSecuritiesTransactionClass : _BSOSecuritiesTransaction, BSOSecuritiesTransaction, __BSOSecuritiesTransaction_Event {
+    public partial class BSOSecuritiesTransactionClass : _BSOSecuritiesTransaction, BSOSecuritiesTransaction, __BSOSecuritiesTransaction_Event {
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809370)]
         public virtual extern void InitManager([In] TransactionNatureEnum SecuritiesNature);

@@ -10,7 +10,7 @@ namespace CyteTec {
     /// this interface out of type browsers, and its DispIds mirror those of BSOSizeClass.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("E9569D6E-240C-4543-B723-920C01607CA7")]
-    public interface BSOSize___v0 {
+    public interface BSOSize {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
         bool Validate([MarshalAs(UnmanagedType.Interface), In] S50cBO22.Size objSize, [MarshalAs(UnmanagedType.BStr), In, Out] ref string sMessageErrors);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]

@@ -14,7 +14,7 @@ namespace CyteTec
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute(typeof(__BSOTaxes))]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
-    public class BSOTaxesClass : _BSOTaxes, BSOTaxes, __BSOTaxes_Event
+    public partial class BSOTaxesClass : _BSOTaxes, BSOTaxes, __BSOTaxes_Event
     {
         /// <summary>
         /// DispIds must match the server's type library; changing one routes late-bound calls to a

@@ -13,7 +13,7 @@ namespace CyteTec
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute(typeof(__BSOVATUpdate))]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
-    public class BSOVATUpdateClass : _BSOVATUpdate, BSOVATUpdate, __BSOVATUpdate_Event
+    public partial class BSOVATUpdateClass : _BSOVATUpdate, BSOVATUpdate, __BSOVATUpdate_Event
     {
         [DispIdAttribute(1610809352)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace CyteTec
     /// harmless but changing those values breaks binding.
     /// </summary>
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7AA7AC2F-E66C-486B-B401-1FDF7DF56425"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface BSOVATUpdate___v0
+    public interface BSOVATUpdate
     {
         /// <summary>
         /// Read-only string properties PRT through MA occupy consecutive DispIds 0x68030007 down to

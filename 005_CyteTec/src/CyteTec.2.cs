@@ -76,7 +76,7 @@ namespace CyteTec
         System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(
         "CyteTec.__AccountTransactionManager\0\0")]
-    public class AccountTransactionManagerClass :
+    public partial class AccountTransactionManagerClass :
         _AccountTransactionManager,
         AccountTransactionManager,
         __AccountTransactionManager_Event

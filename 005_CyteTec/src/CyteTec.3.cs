@@ -174,7 +174,7 @@ namespace CyteTec
 
     /// <summary>
     /// COM coclass for per-workstation ledger lockouts; DispIds must match those of
-    /// BSOCustomerLedgerLockout___v0 below, which declares the same members with the same numbers.
+    /// BSOCustomerLedgerLockout below, which declares the same members with the same numbers.
     /// </summary>
     [ComImport]
     [Guid("FAA9A078-9E04-47E0-9FF8-23A538502FD1")]
@@ -246,7 +246,7 @@ namespace CyteTec
     [ComImport]
     [Guid("218F9CEE-B1C5-4B09-928B-52C212774B9F")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface BSOCustomerLedgerLockout___v0
+    public interface BSOCustomerLedgerLockout
     {
         [DispId(0x60030008)]
         int Block([In] short WorkstationID);

@@ -15,7 +15,7 @@ namespace CyteTec
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces(typeof(__BSODiscPointsTransaction))]
-    public class BSODiscPointsTransactionClass : _BSODiscPointsTransaction, BSODiscPointsTransaction, __BSODiscPointsTransaction_Event {
+    public partial class BSODiscPointsTransactionClass : _BSODiscPointsTransaction, BSODiscPointsTransaction, __BSODiscPointsTransaction_Event {
         
         // Methods
         [DispId(0x6003000E)]

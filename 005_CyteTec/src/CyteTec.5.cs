@@ -73,7 +73,7 @@ namespace CyteTec {
     [global::System.Runtime.InteropServices.Guid("D2E09397-18C1-4FF7-8900-B8F479ECB7E5")]
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class BSOEMVTransactionClass : global::CyteTec._BSOEMVTransaction, global::CyteTec.BSOEMVTransaction, global::CyteTec.__BSOEMVTransaction_Event {
+    public partial class BSOEMVTransactionClass : global::CyteTec._BSOEMVTransaction, global::CyteTec.BSOEMVTransaction, global::CyteTec.__BSOEMVTransaction_Event {
         
         // Methods
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -20,7 +20,7 @@ namespace CyteTec
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComSourceInterfaces("CyteTec.__BSOStockTransaction\0\0")]
   [ComImport]
-  public class BSOStockTransactionClass : _BSOStockTransaction, BSOStockTransaction, __BSOStockTransaction_Event
+  public partial class BSOStockTransactionClass : _BSOStockTransaction, BSOStockTransaction, __BSOStockTransaction_Event
   {
     /// <summary>
     /// Each extern here has no managed body. The runtime forwards the call to the COM object by

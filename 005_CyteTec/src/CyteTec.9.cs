@@ -303,6 +303,7 @@ namespace CyteTec
         new System.Collections.IEnumerator GetEnumerator();
     }
     
+#if CYTETEC9_REPEATS // _FTPCommunication, _FederalTaxValidator, _GenericExtensibilityControler stand again, with their coclasses, in their own XClass.cs files, which are built
     [Guid("1EBD0966-3BCA-4DA6-83C6-7B96A92B73F9")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
@@ -455,4 +456,5 @@ namespace CyteTec
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         CyteTec.ExtendedEventResult OnLoad([In()][MarshalAs(UnmanagedType.IDispatch)] object ObjectInstance);
     }
+#endif
 }

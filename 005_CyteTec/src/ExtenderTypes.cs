@@ -1,6 +1,7 @@
 // Own CyteTec types that the bindings and the add-ins name but no file declares: the coclass
 // interfaces of the extender, window and settings classes, the extender event interfaces with
 // their delegates and sink, and the members callers use beyond what the class files declare.
+#pragma warning disable CS0465 // the provider calls its own Finalize (Dispose runs it), as its class file does
 namespace CyteTec
 {
     using System;
@@ -17,12 +18,17 @@ namespace CyteTec
     {
         /// <summary>The host's front-office message box: prompt, buttons and title, as VBA's MsgBox.</summary>
         VBA.VbMsgBoxResult MsgBoxFrontOffice([In, MarshalAs(UnmanagedType.BStr)] string Prompt, [In] VBA.VbMsgBoxStyle Buttons, [In, MarshalAs(UnmanagedType.BStr)] string Title);
+
+        /// <summary>The validator of federal tax ids (LoadFederalTaxValidator sets its country).</summary>
+        FederalTaxValidator FederalTaxValidator { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     public partial class GlobalSettingsClass
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern VBA.VbMsgBoxResult MsgBoxFrontOffice([In, MarshalAs(UnmanagedType.BStr)] string Prompt, [In] VBA.VbMsgBoxStyle Buttons, [In, MarshalAs(UnmanagedType.BStr)] string Title);
+
+        public virtual extern FederalTaxValidator FederalTaxValidator { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("0AF321D3-F490-4ABC-B305-445B87F2DE25"), CoClass(typeof(IChildWindowClass))]

@@ -20,7 +20,6 @@ namespace CyteTec
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C21DC70F-F91E-4F17-9CBC-E721B771DDD6")]
-    [ComSourceInterfaces("CyteTec.__BSOFamilyController")]
     [ComImport()]
     [CoClass(typeof(BSOFamilyControllerClass))]
     public interface BSOFamilyController : _BSOFamilyController, __BSOFamilyController_Event

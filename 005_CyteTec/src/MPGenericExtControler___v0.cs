@@ -13,7 +13,7 @@ namespace CyteTec
     [Guid("E416FF5E-723D-400B-9F96-902464195898")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface MPGenericExtControler___v0
+    public interface MPGenericExtControler
     {
         /// <summary>
         /// The getter repeats the property's DispId; both must stay equal or dispatch by ID fails.

@@ -11,4 +11,20 @@ namespace CyteTec
 
     /// <summary>The answer to one e-invoice submission or status query.</summary>
     public interface EInvoicingResponse { }
+
+    /// <summary>The answer to one document submission to the tax authority's web service.</summary>
+    public interface AtSubmissionResponse { }
+
+    /// <summary>The business object behind one line of a document (discounts apply to it).</summary>
+    public interface BSOItemTransactionDetail { }
+
+    public enum VariableTypeEnum { }
+
+    public enum TagCheckEnum { }
+
+    public enum TagTypeEnum { }
+
+    public enum LineDisplayMsgTypeEnum { }
+
+    public enum TaxFormulaTypeEnum { }
 }

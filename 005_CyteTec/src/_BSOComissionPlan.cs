@@ -17,7 +17,7 @@ namespace CyteTec
         /// new one.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0x60030002)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool ValidateComissionPlan([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref S50cBO22.ComissionPlan clsMyComission, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short OldComissionID, [System.Runtime.InteropServices.In()] bool IsChange) ;
     }
 }

@@ -23,7 +23,7 @@ namespace CyteTec
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809388)]
-        AltalorBO22.DrawerStateCode CashDrawer_GetState();
+        DrawerStateCode CashDrawer_GetState();
         
         /// <summary>
         /// Each optional parameter is passed by reference and marked In/Out, so the component may
@@ -48,7 +48,7 @@ namespace CyteTec
                 [System.Runtime.InteropServices.InAttribute()] double dblValue1, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strValue1, 
                 [System.Runtime.InteropServices.InAttribute()] double dblValue2, 
-                [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref AltalorSys22.CurrencyDefinition objCurrency1, 
+                [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref S50cSys22.CurrencyDefinition objCurrency1, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strBarcode);
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace CyteTec
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(0d)] double dblValue1, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(0d)] double dblValue2, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(0d)] double dblValue3, 
-                [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref AltalorSys22.CurrencyDefinition objCurrency1);
+                [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref S50cSys22.CurrencyDefinition objCurrency1);
         
         /// <summary>
         /// Returns the weighed quantity; the description and price are passed so the scale can show
@@ -103,7 +103,7 @@ namespace CyteTec
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809411)]
         void AddSubscriber(
-                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AltalorBO22.IPOSHardwareEventHandler Value);
+                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cBO22.IPOSHardwareEventHandler Value);
         
         /// <summary>
         /// Takes the same handler instance that was passed to AddSubscriber.
@@ -111,6 +111,6 @@ namespace CyteTec
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809412)]
         void RemoveSubscriber(
-                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AltalorBO22.IPOSHardwareEventHandler Value);
+                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cBO22.IPOSHardwareEventHandler Value);
     }
 }

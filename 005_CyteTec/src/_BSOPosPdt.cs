@@ -19,8 +19,8 @@ namespace CyteTec
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        AltalorBO22.SimpleItemDetailList GetItems(
-                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AltalorSys22.ConfWorkstationHardware objPosPdt);
+        S50cBO22.SimpleItemDetailList GetItems(
+                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cSys22.ConfWorkstationHardware objPosPdt);
         
         /// <summary>
         /// Sends the given item list to the terminal described by the hardware configuration.
@@ -28,8 +28,8 @@ namespace CyteTec
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
         void ExportItems(
-                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AltalorSys22.ConfWorkstationHardware objPosPdt, 
-                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AltalorBO22.SimpleItemDetailList objSimpleItemDetailList);
+                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cSys22.ConfWorkstationHardware objPosPdt, 
+                [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cBO22.SimpleItemDetailList objSimpleItemDetailList);
         
         /// <summary>
         /// These three checks take a 16-bit terminal id and answer a yes/no question about that one

@@ -51,7 +51,7 @@ namespace CyteTec
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809357)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        AltalorBO22.SimpleItemDetailList GetRawMaterials(
+        S50cBO22.SimpleItemDetailList GetRawMaterials(
                 [System.Runtime.InteropServices.InAttribute()] CyteTec.RawMaterialsOptionEnum RawMaterialsOption);
     }
 }

@@ -172,7 +172,7 @@ namespace CyteTec
 	    /// gets when it omits them.
 	    /// </summary>
 	    [DispId(1610809495)]
-	    void VideoSurveillance_Display(VideoSurveillanceMsgTypeEnum VideoSurveillanceMsgType, double dblSalesmanID = 0, String strValue1 = "", String strValue2 = "", String strValue3 = "", double dblValue1 = 0, double dblValue2 = 0, double dblValue3 = 0, [Optional] ref CurrencyDefinition objCurrency1);
+	    void VideoSurveillance_Display(VideoSurveillanceMsgTypeEnum VideoSurveillanceMsgType, [Optional, DefaultParameterValue(0d)] double dblSalesmanID, [Optional, DefaultParameterValue("")] String strValue1, [Optional, DefaultParameterValue("")] String strValue2, [Optional, DefaultParameterValue("")] String strValue3, [Optional, DefaultParameterValue(0d)] double dblValue1, [Optional, DefaultParameterValue(0d)] double dblValue2, [Optional, DefaultParameterValue(0d)] double dblValue3, [Optional] ref CurrencyDefinition objCurrency1);
 	    [DispId(1610809497)]
 	    bool IsInPostVoidTransaction(String strTransSerial, String strTransDocument, Double dblTransDocNumber);
 	    [DispId(1610809499)]

@@ -3,10 +3,10 @@ namespace CyteTec
     using global::ADODB;
     using global::Microsoft.VisualBasic;
     using global::Microsoft.VisualBasic.CompilerServices;
-    using global::AltalorBO22;
-    using global::AltalorData22;
-    using global::AltalorSys22;
-    using global::AltalorUtil22;
+    using global::S50cBO22;
+    using global::S50cData22;
+    using global::S50cSys22;
+    using global::S50cUtil22;
     using System;
     using System.Runtime.InteropServices;
 
@@ -21,11 +21,11 @@ namespace CyteTec
         [DispId(0x60020003)]
         void Save(SDNTransaction objSDNTransaction);
         /// <summary>
-        /// The transaction ID type is the AltalorSys22 one, written out in full so the name cannot
+        /// The transaction ID type is the S50cSys22 one, written out in full so the name cannot
         /// bind to a different type from the other imported namespaces.
         /// </summary>
         [DispId(0x60020004)]
-        SDNTransaction GetLastSDNTransaction(AltalorSys22.TransactionID oTransactionID);
+        SDNTransaction GetLastSDNTransaction(S50cSys22.TransactionID oTransactionID);
         
     }
 }

@@ -1,8 +1,8 @@
 namespace CyteTec
 {
     using global::ADODB;
-    using global::AltalorBO22;
-    using global::AltalorSys22;
+    using global::S50cBO22;
+    using global::S50cSys22;
     using System;
     using System.Runtime.InteropServices;
 

@@ -3,9 +3,9 @@ namespace CyteTec
     using global::ADODB;
     using global::Microsoft.VisualBasic;
     using global::Microsoft.VisualBasic.CompilerServices;
-    using global::AltalorBO22;
-    using global::AltalorSys22;
-    using global::AltalorUtil22;
+    using global::S50cBO22;
+    using global::S50cSys22;
+    using global::S50cUtil22;
     using System;
     using System.Runtime.InteropServices;
 

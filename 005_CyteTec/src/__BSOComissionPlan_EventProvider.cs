@@ -11,7 +11,7 @@ namespace CyteTec
     /// Subscription bookkeeping for ConfirmIDChange. Each add_ advises its own helper on a lazily
     /// created connection point, and removing the last helper releases it again.
     /// </summary>
-    internal sealed class __BSOComissionPlan_EventProvider : __BSOComissionPlan_Event, System.IDisposable
+    internal sealed partial class __BSOComissionPlan_EventProvider : __BSOComissionPlan_Event, System.IDisposable
     {
         /// <summary>
         /// Every call advises a new helper, so attaching the same handler twice makes it run twice

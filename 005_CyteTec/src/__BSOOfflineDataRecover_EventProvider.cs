@@ -11,7 +11,7 @@ namespace CyteTec
     /// Subscription bookkeeping for DataTransferCompleted. Each add_ advises its own helper on a
     /// lazily created connection point, and removing the last helper releases it again.
     /// </summary>
-    internal sealed class __BSOOfflineDataRecover_EventProvider : __BSOOfflineDataRecover_Event, System.IDisposable
+    internal sealed partial class __BSOOfflineDataRecover_EventProvider : __BSOOfflineDataRecover_Event, System.IDisposable
     {
         /// <summary>
         /// Every call advises a new helper with its own cookie, so attaching the same handler twice

@@ -12,7 +12,7 @@ namespace CyteTec
     /// own sink helper advised on one shared connection point. The connection point and helper list
     /// exist only while at least one handler of any event here is attached.
     /// </summary>
-    internal sealed class __BSOPosPdt_EventProvider : __BSOPosPdt_Event, System.IDisposable
+    internal sealed partial class __BSOPosPdt_EventProvider : __BSOPosPdt_Event, System.IDisposable
     {
         /// <summary>
         /// Attaches a handler for RequestPDTX64. The other add_ methods below follow the same steps

@@ -31,7 +31,7 @@ namespace CyteTec
             }
         }
 
-        public void UpdateCustomer(AltalorBO22.Customer customer)
+        public void UpdateCustomer(S50cBO22.Customer customer)
         {
             if (m_UpdateCustomerDelegate != null)
             {
@@ -40,7 +40,7 @@ namespace CyteTec
             }
         }
 
-        public void UpdateSupplier(AltalorBO22.Supplier supplier)
+        public void UpdateSupplier(S50cBO22.Supplier supplier)
         {
             if (m_UpdateSupplierDelegate != null)
             {
@@ -49,7 +49,7 @@ namespace CyteTec
             }
         }
 
-        public void UpdateCurrency(AltalorSys22.CurrencyDefinition currency)
+        public void UpdateCurrency(S50cSys22.CurrencyDefinition currency)
         {
             if (m_UpdateCurrencyDelegate != null)
             {
@@ -58,7 +58,7 @@ namespace CyteTec
             }
         }
 
-        public void UpdateVATTax(AltalorBO22.TaxTable taxTable)
+        public void UpdateVATTax(S50cBO22.TaxTable taxTable)
         {
             if (m_UpdateVATTaxDelegate != null)
             {

@@ -4,3 +4,12 @@ namespace S50cData22
 {
     public partial interface IDBMaintenance { }
 }
+namespace S50cData22
+{
+    public partial interface DataTable { }
+}
+namespace S50cData22
+{
+    public partial interface ConnectionSettings { }
+    public partial interface DBToHistoryOptions { }
+}

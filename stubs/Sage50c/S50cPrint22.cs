@@ -6,3 +6,7 @@ namespace S50cPrint22
     public partial interface SMSManager { }
     public partial interface WhatsAppManager { }
 }
+namespace S50cPrint22
+{
+    public partial interface PrintSettings { }
+}

@@ -51,3 +51,25 @@ namespace S50cSys22
         object get_Value(string PropertyID);
     }
 }
+namespace S50cSys22
+{
+    public enum ClearPersonalEnum {  }
+    public partial interface ConfWorkstationDocFields { }
+    public partial interface DocumentSeriesNumber { }
+    public enum FinancialDiscountPercentBaseEnum {  }
+    public partial interface PartyBankAccount { }
+    public enum StockBehaviorEnum {  }
+    public enum TransactionActionFlags {  }
+    public enum TransactionNatureEnum {  }
+    public partial interface UserList { }
+    public partial interface _IGenericSetting { }
+}
+namespace S50cSys22
+{
+    public partial interface PartyAddress { }
+    public partial interface SalesmanList { }
+    public partial interface CountryCode { }
+    public partial interface WorkstationHardware { }
+    public enum TillSessionTypeEnum {  }
+    public enum FunctionKeyTypeEnum {  }
+}

@@ -10,3 +10,11 @@ namespace S50cUtil22
 {
     public partial interface clsCollectionAccessKey { }
 }
+namespace S50cUtil22
+{
+    public partial interface clsCollection { }
+}
+namespace S50cUtil22
+{
+    public partial interface clsArrayStringObject { }
+}
