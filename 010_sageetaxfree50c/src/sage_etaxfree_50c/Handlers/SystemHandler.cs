@@ -22,6 +22,14 @@ namespace sage_etaxfree_50c.Handlers
         {
         }
 
+        /// <summary>Keeps the host's system events and handles their OnInitialize and OnMenuItem.</summary>
+        public void SetEventHandler(ExtenderSystemEvents eventHandler)
+        {
+            systemEvents = eventHandler;
+            systemEvents.OnInitialize += OnInitialize;
+            systemEvents.OnMenuItem += OnMenuItem;
+        }
+
         /// <summary>Called when [menu item].</summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="ExtenderEventArgs"/> instance containing the event data.</param>
@@ -42,6 +50,9 @@ namespace sage_etaxfree_50c.Handlers
             // initialised first.
             sage_etaxfree.App app = new sage_etaxfree.App(Extender.SmartApp);
             app.ProviderRegister();
+
+            // The settings dialog is an entry of the add-in menu the host hands under "Menu".
+            ((ExtenderMenuItem)((S50cSys22.ExtendedPropertyList)((ExtenderEventArgs)e).data).get_Value("Menu")).ChildItems.Add(TransactionHandler.SettingsItem, "eTaxFree settings");
         }
 
     }

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using S50cCore22;
+using sage_etaxfree;
+using sage_etaxfree.Forms;
+using sage_etaxfree_50c;
+using sage_etaxfree_50c.Handlers;
+using Sage50cHost;
+using SmartFramework.Core;
+using Xunit;
+using TaxFreeSettings = sage_etaxfree.Objects.Settings;
+
+namespace EnterpriseApplications.Tests.SageEtaxfree50c
+{
+    // The tax-free add-in as the host stand-in starts it. Shares the host's engine with the other add-in tests.
+    [Collection("Sage50cHost")]
+    public class SageEtaxfree50cTests
+    {
+        const string ProgId = "sage-etaxfree-50c";
+        readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "etaxfree50c-" + Guid.NewGuid().ToString("N"))).FullName;
+        static readonly string HostDir = Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath);
+
+        // The host on the test's company with the add-in loaded; the add-in keeps its local settings in the test's folder.
+        Engine Start(out Extender addin)
+        {
+            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
+            ((Logger)Extender.SmartApp.Logger).FilePath = Path.Combine(_dir, "log.txt");
+            App.Folder = Path.Combine(_dir, "work");
+            App.Settings = new TaxFreeSettings();
+            App.Provider = null;
+            var engine = new Engine(Company.Open(Path.Combine(_dir, "company.db"), Path.Combine(HostDir, "company.json")));
+            addin = (Extender)engine.LoadAddin(ProgId);
+            return engine;
+        }
+
+        // Runs action while a timer hands each modal form that opens to answer once; the result it returns
+        // closes the form (None: the form closes itself). Returns the forms answered.
+        static List<Form> Answer(Action action, Func<Form, DialogResult> answer)
+        {
+            var answered = new List<Form>();
+            using (var timer = new Timer { Interval = 20 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !answered.Contains(f)).ToList())
+                    {
+                        answered.Add(form);
+                        DialogResult result = answer(form);
+                        if (result != DialogResult.None) form.DialogResult = result;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return answered;
+        }
+
+        static Control Field(Form form, string name) => form.Controls.Find(name, true).Single();
+
+        static string[] Items(ToolStripItem menu) => ((ToolStripMenuItem)menu).DropDownItems.Cast<ToolStripItem>().Select(i => i.Name).ToArray();
+
+        static long Count(Engine engine, string table) => Convert.ToInt64(engine.DataManager.MainProvider.Execute("SELECT COUNT(*) FROM " + table).Fields[0].Value);
+
+        [Fact]
+        public void Start_LicenceRefusedTablesSettingsAndVersionWarningOnce()
+        {
+            List<Form> boxes = Answer(() =>
+            {
+                using (Engine engine = Start(out Extender addin))
+                {
+                    Assert.False(addin.ValidConfig);
+                    var document = SaleDocument.Load(Path.Combine(HostDir, "sample-document.json"), engine.Company, out string entity);
+                    using (DeclarationScreen screen = engine.OpenDeclaration(entity, document))
+                    {
+                        Assert.Null(addin.PrimaryTransactionHandler);
+                        Assert.Empty(Items(screen.MainMenuStrip.Items[0]));
+                    }
+                    Assert.Contains(TransactionHandler.SettingsItem, Items(engine.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Add-ins")));
+                    foreach (string table in new[] { "TABLE_TAXFREE", "taxfreelog", "taxfreesettings" })
+                        Assert.Equal(0L, Count(engine, table));
+                    Assert.True(Count(engine, "CountryCodes") > 0);
+                }
+            }, form => DialogResult.OK);
+
+            // The version warning, once; the flag is saved with the local settings, so the next start shows none.
+            Assert.Equal("sage_etaxfree_50c", boxes.Single().Text);
+            Assert.False(Extender.SmartApp.Settings.GetLocalSettings<TaxFreeSettings>().ShowWarningSmartETaxFreeVersion21_4_17);
+            Assert.Empty(Answer(() => { using (Start(out _)) { } }, form => DialogResult.OK));
+        }
+
+        [Fact]
+        public void BehindLicence_ScreenIssuesThroughBuyerFormAndSystemMenuOpensSettings()
+        {
+            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
+            var stored = new TaxFreeSettings { Provider = "GB", ShowWarningSmartETaxFreeVersion21_4_17 = false };
+            stored.GB.IC2 = "[]";   // no workstation row
+            Extender.SmartApp.Settings.SetLocalSetttings(stored);
+
+            using (Engine engine = Start(out Extender addin))
+            {
+                addin.ValidConfig = true;   // past the licence
+                var document = SaleDocument.Load(Path.Combine(HostDir, "sample-document.json"), engine.Company, out string entity);
+                using (DeclarationScreen screen = engine.OpenDeclaration(entity, document))
+                {
+                    Assert.Equal(new[] { "ETAXFREE_ISSUE", "ETAXFREE_VOID_D", "ETAXFREE_VOID_R", "ETAXFREE_PRINT" }, Items(screen.MainMenuStrip.Items[0]));
+
+                    string refused = null;
+                    DialogResult afterRefusal = DialogResult.OK;
+                    List<Form> forms = Answer(() => screen.MenuItem(TransactionHandler.IssueItem), form =>
+                    {
+                        if (!(form is BuyerForm)) return DialogResult.Cancel;
+                        Field(form, "txtDocNumber").Text = "L898902C3";
+                        Field(form, "txtDocCountry").Text = "826";
+                        Field(form, "txtResidenceCountry").Text = "826";
+                        ((Button)Field(form, "btnOK")).PerformClick();   // no name: refused, the form stays open
+                        refused = Field(form, "lblMissing").Text;
+                        afterRefusal = form.DialogResult;
+                        Field(form, "txtName").Text = "Anna Maria Eriksson";
+                        ((Button)Field(form, "btnOK")).PerformClick();
+                        return DialogResult.None;
+                    });
+
+                    Assert.Equal("Please fill in: name.", refused);
+                    Assert.Equal(DialogResult.None, afterRefusal);
+                    var buyer = ((BuyerForm)forms[0]).Buyer;
+                    Assert.Equal(new[] { "Anna", "Maria Eriksson", "L898902C3", "826", "826" },
+                        new[] { buyer.FirstName, buyer.Surname, buyer.IdentityDoc.Number, buyer.IdentityDoc.CountryCode, buyer.ResidenceCountryCode });
+                    // GB was called with the document's lines: it found no row for this workstation.
+                    Assert.Equal(document.Details.Cast<object>(), App._toUse);
+                    Assert.IsType<sage_etaxfree.Forms.Message>(forms.Skip(1).Single());
+                }
+
+                List<Form> settings = Answer(() => engine.MenuItem(TransactionHandler.SettingsItem), form => DialogResult.Cancel);
+                Assert.IsType<sage_etaxfree.Forms.Settings>(settings.Single());
+            }
+        }
+    }
+}
