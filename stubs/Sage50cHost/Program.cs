@@ -34,11 +34,15 @@ namespace Sage50cHost
                 try { engine.LoadAddin(progId); }
                 catch (Exception ex) { MessageBox.Show(ex.ToString(), progId); }
             }
-            engine.Shown += (s, e) =>
+            // Once the loop runs (an add-in may have shown the window already, so Shown can be past).
+            EventHandler open = null;
+            open = (s, e) =>
             {
+                Application.Idle -= open;
                 foreach (string document in args.Where(a => a.EndsWith(".json", StringComparison.OrdinalIgnoreCase)))
                 { engine.OpenDocument(document).Show(engine); }
             };
+            Application.Idle += open;
             Application.Run(engine);
         }
     }

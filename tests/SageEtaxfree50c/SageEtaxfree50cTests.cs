@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using S50cCore22;
 using sage_etaxfree;
 using sage_etaxfree.Forms;
+using sage_etaxfree.PassportReaders.Generic;
 using sage_etaxfree_50c;
 using sage_etaxfree_50c.Handlers;
 using Sage50cHost;
@@ -78,7 +79,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
                         Assert.Null(addin.PrimaryTransactionHandler);
                         Assert.Empty(Items(screen.MainMenuStrip.Items[0]));
                     }
-                    Assert.Contains(TransactionHandler.SettingsItem, Items(engine.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Add-ins")));
+                    Assert.Empty(Items(engine.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Add-ins")));   // no provider: no settings
                     foreach (string table in new[] { "TABLE_TAXFREE", "taxfreelog", "taxfreesettings" })
                         Assert.Equal(0L, Count(engine, table));
                     Assert.True(Count(engine, "CountryCodes") > 0);
@@ -95,7 +96,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
         public void BehindLicence_ScreenIssuesThroughBuyerFormAndSystemMenuOpensSettings()
         {
             ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
-            var stored = new TaxFreeSettings { Provider = "GB", ShowWarningSmartETaxFreeVersion21_4_17 = false };
+            var stored = new TaxFreeSettings { Provider = "GB", GPReader = true, ShowWarningSmartETaxFreeVersion21_4_17 = false };
             stored.GB.IC2 = "[]";   // no workstation row
             Extender.SmartApp.Settings.SetLocalSetttings(stored);
 
@@ -107,30 +108,37 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
                 {
                     Assert.Equal(new[] { "ETAXFREE_ISSUE", "ETAXFREE_VOID_D", "ETAXFREE_VOID_R", "ETAXFREE_PRINT" }, Items(screen.MainMenuStrip.Items[0]));
 
+                    // Typed in: refused without a name; then the passport reader fills the name, document and birth date.
                     string refused = null;
                     DialogResult afterRefusal = DialogResult.OK;
                     List<Form> forms = Answer(() => screen.MenuItem(TransactionHandler.IssueItem), form =>
                     {
+                        if (form is GenericForm)
+                        {
+                            Field(form, "textBox1").Text = "P<GBRERIKSSON<<ANNA<MARIA<<<<<<<<<<<<<<<<<<<\nL898902C36GBR7408122F1204159ZE184226B<<<<<10\n";
+                            return DialogResult.None;
+                        }
                         if (!(form is BuyerForm)) return DialogResult.Cancel;
-                        Field(form, "txtDocNumber").Text = "L898902C3";
-                        Field(form, "txtDocCountry").Text = "826";
-                        Field(form, "txtResidenceCountry").Text = "826";
-                        ((Button)Field(form, "btnOK")).PerformClick();   // no name: refused, the form stays open
+                        Field(form, "txtDocNumber").Text = "X1";
+                        Field(form, "txtDocCountry").Text = "1";
+                        Field(form, "txtResidenceCountry").Text = "620";
+                        Field(form, "txtTaxNumber").Text = "PT 123";
+                        ((Button)Field(form, "btnOK")).PerformClick();
                         refused = Field(form, "lblMissing").Text;
                         afterRefusal = form.DialogResult;
-                        Field(form, "txtName").Text = "Anna Maria Eriksson";
-                        ((Button)Field(form, "btnOK")).PerformClick();
+                        // Outside this tick, so the timer answers the reader's dialog.
+                        form.BeginInvoke((Action)(() => { ((Button)Field(form, "btnPassport")).PerformClick(); ((Button)Field(form, "btnOK")).PerformClick(); }));
                         return DialogResult.None;
                     });
 
                     Assert.Equal("Please fill in: name.", refused);
                     Assert.Equal(DialogResult.None, afterRefusal);
                     var buyer = ((BuyerForm)forms[0]).Buyer;
-                    Assert.Equal(new[] { "Anna", "Maria Eriksson", "L898902C3", "826", "826" },
-                        new[] { buyer.FirstName, buyer.Surname, buyer.IdentityDoc.Number, buyer.IdentityDoc.CountryCode, buyer.ResidenceCountryCode });
+                    Assert.Equal(new object[] { "ANNA", "MARIA ERIKSSON", 0, "L898902C3", "826", "620", "PT 123", new DateTime(1974, 8, 12) },
+                        new object[] { buyer.FirstName, buyer.Surname, buyer.IdentityDoc.Type, buyer.IdentityDoc.Number, buyer.IdentityDoc.CountryCode, buyer.ResidenceCountryCode, buyer.TaxRegistrationNumber, buyer.BirthDate });
                     // GB was called with the document's lines: it found no row for this workstation.
                     Assert.Equal(document.Details.Cast<object>(), App._toUse);
-                    Assert.IsType<sage_etaxfree.Forms.Message>(forms.Skip(1).Single());
+                    Assert.IsType<sage_etaxfree.Forms.Message>(forms.Last());
                 }
 
                 List<Form> settings = Answer(() => engine.MenuItem(TransactionHandler.SettingsItem), form => DialogResult.Cancel);

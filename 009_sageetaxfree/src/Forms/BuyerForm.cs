@@ -52,10 +52,10 @@ namespace sage_etaxfree.Forms
 
             int y = 12;
             foreach (var row in new (string, Control)[] { ("Name", txtName), ("Document type", cbDocType), ("Document number", txtDocNumber),
-                ("Document country", txtDocCountry), ("Residence country", txtResidenceCountry), ("Birth date", dtBirthDate), ("Tax number", txtTaxNumber) })
+                ("Document country code", txtDocCountry), ("Residence country code", txtResidenceCountry), ("Birth date", dtBirthDate), ("Tax number", txtTaxNumber) })
             {
-                Controls.Add(new Label { Text = row.Item1, Bounds = new Rectangle(12, y + 3, 130, 20) });
-                row.Item2.Bounds = new Rectangle(148, y, 190, 24);
+                Controls.Add(new Label { Text = row.Item1, Bounds = new Rectangle(12, y + 3, 136, 20) });
+                row.Item2.Bounds = new Rectangle(150, y, 188, 24);
                 Controls.Add(row.Item2);
                 y += 32;
             }

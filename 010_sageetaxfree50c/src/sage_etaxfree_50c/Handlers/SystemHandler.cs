@@ -51,8 +51,10 @@ namespace sage_etaxfree_50c.Handlers
             sage_etaxfree.App app = new sage_etaxfree.App(Extender.SmartApp);
             app.ProviderRegister();
 
-            // The settings dialog is an entry of the add-in menu the host hands under "Menu".
-            ((ExtenderMenuItem)((S50cSys22.ExtendedPropertyList)((ExtenderEventArgs)e).data).get_Value("Menu")).ChildItems.Add(TransactionHandler.SettingsItem, "eTaxFree settings");
+            // The provider's settings dialog is an entry of the add-in menu the host hands under "Menu";
+            // with no provider registered (no licence) there is none.
+            if (sage_etaxfree.App.Provider != null)
+                ((ExtenderMenuItem)((S50cSys22.ExtendedPropertyList)((ExtenderEventArgs)e).data).get_Value("Menu")).ChildItems.Add(TransactionHandler.SettingsItem, "eTaxFree settings");
         }
 
     }
