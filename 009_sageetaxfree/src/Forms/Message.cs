@@ -60,6 +60,8 @@ namespace sage_etaxfree.Forms
 
         public void PrintTF() => Set("The tax-free form will be printed.", null, false);
 
+        public void PrintFail(string detail) => Set("The tax-free form could not be printed.", detail, true);
+
         public void TuristNotFound() => Set("No tourist was found.", null, false);
     }
 }

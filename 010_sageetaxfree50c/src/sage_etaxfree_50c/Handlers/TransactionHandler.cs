@@ -6,6 +6,7 @@ using S50cSys22;
 using sage_etaxfree;
 using sage_etaxfree.Forms;
 using sage_etaxfree.Providers.GB;
+using sage_etaxfree.Providers.PP;
 using sage_etaxfree.Providers.TT;
 using sage_etaxfree.SQL;
 
@@ -46,7 +47,7 @@ namespace sage_etaxfree_50c.Handlers
 
         /// <summary>
         /// The screen opens: its document's business object comes under "BSO", and the screen's menu under
-        /// "Menu" takes the actions the provider has (issue and reprint: GB; void: all three).
+        /// "Menu" takes the actions the provider has (issue and reprint: GB and PP; void: all three).
         /// </summary>
         private void OnInitialize(object sender, ExtenderEventArgs e)
         {
@@ -54,7 +55,7 @@ namespace sage_etaxfree_50c.Handlers
             bsoItemTransaction = (BSOItemTransaction)properties.get_Value("BSO");
 
             ExtenderMenuItems items = ((ExtenderMenuItem)properties.get_Value("Menu")).ChildItems;
-            bool issues = App.Provider is GBProvider;
+            bool issues = App.Provider is GBProvider || App.Provider is PPProvider;
             if (issues)
                 items.Add(IssueItem, "Issue tax-free form");
             if (App.Provider != null)
@@ -102,6 +103,8 @@ namespace sage_etaxfree_50c.Handlers
                     App._toUse = transaction.Details.Cast<object>().ToList();
                     if (App.Provider is GBProvider gb)
                         gb.New(transaction, buyerForm.Buyer);
+                    else if (App.Provider is PPProvider pp)
+                        pp.New(transaction, buyerForm.Buyer);
                 }
             }
             else if (item.StartsWith(VoidItem) && item.Length == VoidItem.Length + 1)
@@ -114,6 +117,8 @@ namespace sage_etaxfree_50c.Handlers
             {
                 if (App.Provider is GBProvider gb)
                     gb.Print(D, S, N);
+                else if (App.Provider is PPProvider pp)
+                    pp.Print(D, S, N);
             }
         }
     }
