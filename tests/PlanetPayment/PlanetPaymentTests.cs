@@ -61,8 +61,8 @@ namespace EnterpriseApplications.Tests.PlanetPayment
         }
 
         // Runs the screen's menu item; each modal form that opens is handed once to answer (after the timer's tick,
-        // so an answer may open further dialogs), whose result closes it (None: it closed itself). The Message
-        // dialogs are answered with Cancel/OK and their texts returned.
+        // so an answer may open further dialogs), whose result closes it (None: it closed itself; no answer: Cancel).
+        // The Message dialogs are closed with Cancel (no retry) and their texts returned.
         List<string> Menu(string item, Func<Form, DialogResult> answer = null)
         {
             var messages = new List<string>();
