@@ -413,7 +413,7 @@ namespace sage_etaxfree.Providers.GB
                                         {
                                             if (decodedBytes != null)
                                             {
-                                                using (FileStream fs = new FileStream(App.Folder + @"\GB" + pdfIdIC + ".pdf", FileMode.CreateNew))
+                                                using (FileStream fs = new FileStream(App.Folder + @"\" + pdfIdIC + ".pdf", FileMode.CreateNew))
                                                 {
                                                     using (BinaryWriter w = new BinaryWriter(fs))
                                                     {
@@ -431,7 +431,7 @@ namespace sage_etaxfree.Providers.GB
                                             // <header> line goes to the ".pdf.pdf.pdf" file, the
                                             // rest to "_receipt.pdf". Both printing here and
                                             // Print() depend on these exact names.
-                                            FileStream files = new FileStream(App.Folder + @"\GB" + obj.TransDocument.ToString() + obj.TransSerial.ToString() + obj.TransDocNumber.ToString() + @".pdf.pdf.pdf", FileMode.Create);
+                                            FileStream files = new FileStream(App.Folder + @"\" + obj.TransDocument.ToString() + obj.TransSerial.ToString() + obj.TransDocNumber.ToString() + @".pdf.pdf.pdf", FileMode.Create);
                                             var document = new Document(new RectangleReadOnly(210, 1000), 10f, 10f, 10f, 10f);
 
                                             var writer = PdfWriter.GetInstance(document, files);
@@ -467,7 +467,7 @@ namespace sage_etaxfree.Providers.GB
                                                         document.Close();
                                                         writer.Close();
                                                         files.Close();
-                                                        files = new FileStream(App.Folder + @"\GB" + obj.TransDocument.ToString() + obj.TransSerial.ToString() + obj.TransDocNumber.ToString() + @"_receipt.pdf", FileMode.Create);
+                                                        files = new FileStream(App.Folder + @"\" + obj.TransDocument.ToString() + obj.TransSerial.ToString() + obj.TransDocNumber.ToString() + @"_receipt.pdf", FileMode.Create);
                                                         document = new Document(new RectangleReadOnly(210, 1000), 10f, 10f, 10f, 10f);
 
                                                         writer = PdfWriter.GetInstance(document, files);
