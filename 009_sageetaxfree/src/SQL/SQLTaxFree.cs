@@ -69,9 +69,16 @@ namespace sage_etaxfree.SQL
         /// <summary>
         /// The provider's id of the document's valid form; empty when there is none.
         /// </summary>
-        public string GetProviderTFID(string D, string S, string N)
+        public string GetProviderTFID(string D, string S, string N) => GetText("TFID", D, S, N);
+
+        /// <summary>
+        /// The code (PP: the voucher's barcode) of the document's valid form; empty when there is none.
+        /// </summary>
+        public string GetCode(string D, string S, string N) => GetText("CODE", D, S, N);
+
+        private string GetText(string column, string D, string S, string N)
         {
-            ADODB.Recordset rs = Select("TFID", D, S, N);
+            ADODB.Recordset rs = Select(column, D, S, N);
             return rs.EOF ? "" : rs.Fields[0].Value.ToString();
         }
 

@@ -172,7 +172,7 @@ namespace sage_etaxfree.Providers.PP
                 StoreID = App.Settings.PP.StoreID,
                 Operator = new Operator { ID = _smartApp.Engine.SystemSettings.TillSession.SalesmanID.ToString() },
                 VoucherNumber = ID.Trim(),
-                VoucherBarCode = VoucherBarCode(D, S, N)
+                VoucherBarCode = new SQLTaxFree(_smartApp).GetCode(D, S, N)
             };
             string output = Failure(WSPost(App.Settings.PP.WS, "<Request><VoidVoucherRequest>" + req.Request(req), 131));
             if (output != null)
@@ -231,7 +231,7 @@ namespace sage_etaxfree.Providers.PP
                 StoreID = App.Settings.PP.StoreID,
                 Operator = new Operator { ID = _smartApp.Engine.SystemSettings.TillSession.SalesmanID.ToString() },
                 VoucherNumber = voucher,
-                VoucherBarCode = VoucherBarCode(D, S, N),
+                VoucherBarCode = new SQLTaxFree(_smartApp).GetCode(D, S, N),
                 InvoiceBarCode = InvoiceBarCode(D, S, N)
             };
             XmlDocument reply = WSPost(App.Settings.PP.WS, "<Request><ReprintVoucherRequest>" + req.Request(req), 131);
@@ -282,13 +282,6 @@ namespace sage_etaxfree.Providers.PP
 
         /// <summary>The barcode data the document's invoice is registered under, e.g. "FTA15".</summary>
         private static string InvoiceBarCode(string D, string S, string N) => D + S + N;
-
-        /// <summary>The barcode of the document's valid voucher (TABLE_TAXFREE's CODE); empty when there is none.</summary>
-        private string VoucherBarCode(string D, string S, string N)
-        {
-            ADODB.Recordset rs = _smartApp.Engine.DataManager.MainProvider.Execute("SELECT [CODE] FROM [dbo].[TABLE_TAXFREE] WHERE [COMPCODE] = @D AND [BRANCHNUM] = @S AND [ACCESSNUM] = @N AND [VALID] = 1", ("@D", D), ("@S", S), ("@N", N));
-            return rs.EOF ? "" : rs.Fields[0].Value.ToString();
-        }
 
         /// <summary>
         /// Null when PP answered with response_code 0; else why not: its response_text, or that no
