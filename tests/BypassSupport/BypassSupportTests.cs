@@ -21,8 +21,7 @@ namespace EnterpriseApplications.Tests.BypassSupport
 
         string Db => Path.Combine(_dir, "company.db");
 
-        // The host's files, beside the host program (not in the test run's shadow copy).
-        static string HostFile(string name) => Path.Combine(Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath), name);
+        static string HostFile(string name) => Path.Combine(HostStandIn.Dir, name);
 
         // The host on the test's company, with the add-in loaded (its tables are created at its first start).
         Engine Start(out Extender addin)
@@ -54,23 +53,6 @@ namespace EnterpriseApplications.Tests.BypassSupport
             for (int i = 0; i < 100 && (!File.Exists(file) || File.ReadAllLines(file).Length < count); i++) Thread.Sleep(100);
             Thread.Sleep(200);
             return File.ReadAllLines(file);
-        }
-
-        // Closes each modal T that opens while action runs; returns how many there were.
-        static int Answer<T>(Action action) where T : Form
-        {
-            int shown = 0;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                    if (dialog != null) { shown++; dialog.DialogResult = DialogResult.Cancel; }
-                };
-                timer.Start();
-                action();
-            }
-            return shown;
         }
 
         [Fact]
@@ -105,7 +87,7 @@ namespace EnterpriseApplications.Tests.BypassSupport
                 Assert.Single(Application.OpenForms.OfType<FormSmartTools>());
                 engine.MenuItem("F2");
                 Assert.True(Application.OpenForms.OfType<SmartLabelForm>().Single().Visible);
-                Assert.Equal(1, Answer<FormPrintLabels>(() => engine.MenuItem("F3")));
+                Assert.Equal(1, HostStandIn.Answer(() => engine.MenuItem("F3"), form => form is FormPrintLabels ? DialogResult.Cancel : DialogResult.None).OfType<FormPrintLabels>().Count());
                 engine.MenuItem("F7");
                 Assert.Equal(new[] { "F2", "F3", "F7", "F9", "F9" }, Lines(keys, 5).OrderBy(k => k));
                 foreach (Form form in Application.OpenForms.OfType<Form>().Where(f => f is FormSmartTools || f is SmartLabelForm).ToList()) form.Dispose();

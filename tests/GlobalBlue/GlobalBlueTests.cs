@@ -14,7 +14,6 @@ using sage_etaxfree.Providers.GB;
 using sage_etaxfree_50c;
 using sage_etaxfree_50c.Handlers;
 using Sage50cHost;
-using SmartFramework.Core;
 using Xunit;
 using TaxFreeSettings = sage_etaxfree.Objects.Settings;
 
@@ -24,7 +23,6 @@ namespace EnterpriseApplications.Tests.GlobalBlue
     [Collection("Sage50cHost")]
     public class GlobalBlueTests : IDisposable
     {
-        static readonly string HostDir = Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath);
         readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gb-" + Guid.NewGuid().ToString("N"))).FullName;
         readonly GBService _service = new GBService("shop", "secret");
         readonly GBGrid _row;
@@ -60,13 +58,8 @@ namespace EnterpriseApplications.Tests.GlobalBlue
         {
             var stored = new TaxFreeSettings { Provider = "GB", ShowWarningSmartETaxFreeVersion21_4_17 = false, GPrintSize = printSize };
             stored.GB.IC2 = JsonConvert.SerializeObject(new[] { _row });
-            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
-            ((Logger)Extender.SmartApp.Logger).FilePath = Path.Combine(_dir, "log.txt");
-            Extender.SmartApp.Settings.SetLocalSetttings(stored);
-            App.Folder = Path.Combine(_dir, "work");
-            App.Provider = null;
-            _engine = new Engine(Company.Open(Path.Combine(_dir, "company.db"), Path.Combine(HostDir, "company.json")));
-            ((Extender)_engine.LoadAddin("sage-etaxfree-50c")).ValidConfig = true;
+            _engine = HostStandIn.StartTaxFree(_dir, out Extender addin, stored);
+            addin.ValidConfig = true;
             string file = Path.Combine(_dir, "document.json");
             File.WriteAllText(file, @"{ TransDocument: 'FT', TransSerial: 'A', TransDocNumber: 15, PartyOrganizationName: 'Ana Maria Silva', SalesmanID: 1, Lines: [
                 { ItemID: 'SHIRT01', Description: 'Cotton shirt', FamilyID: 'CLOTH', TaxableGroupID: 1, Quantity: 2, TotalTaxIncludedAmount: 61.5 },

@@ -13,7 +13,6 @@ using sage_etaxfree.Providers.PP;
 using sage_etaxfree_50c;
 using sage_etaxfree_50c.Handlers;
 using Sage50cHost;
-using SmartFramework.Core;
 using Xunit;
 using PPService = PlanetPayment.Service;
 using TaxFreeSettings = sage_etaxfree.Objects.Settings;
@@ -31,20 +30,13 @@ namespace EnterpriseApplications.Tests.PlanetPayment
 
         public PlanetPaymentTests()
         {
-            string hostDir = Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath);
-            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
-            ((Logger)Extender.SmartApp.Logger).FilePath = Path.Combine(_dir, "log.txt");
             var stored = new TaxFreeSettings { Provider = "PP", ShowWarningSmartETaxFreeVersion21_4_17 = false };
             stored.PP.WS = _service.Url;
             stored.PP.StoreID = "S1";
             stored.PP.IC2 = "[{\"Workstation\":\"1\",\"HardwareID\":2}]";
-            Extender.SmartApp.Settings.SetLocalSetttings(stored);
-            App.Folder = Path.Combine(_dir, "work");
-            App.Settings = new TaxFreeSettings();
-            App.Provider = null;
 
-            _engine = new Engine(Company.Open(Path.Combine(_dir, "company.db"), Path.Combine(hostDir, "company.json")));
-            ((Extender)_engine.LoadAddin("sage-etaxfree-50c")).ValidConfig = true;   // past the licence
+            _engine = HostStandIn.StartTaxFree(_dir, out Extender addin, stored);
+            addin.ValidConfig = true;   // past the licence
             string document = Path.Combine(_dir, "document.json");
             File.WriteAllText(document, "{ 'TransDocument': 'FT', 'TransSerial': 'A', 'TransDocNumber': 15, 'SalesmanID': 1, 'Lines': [" +
                 "{ 'ItemID': 'SHIRT01', 'Description': 'Cotton shirt', 'FamilyID': 'CLOTH', 'TaxableGroupID': 1, 'Quantity': 2, 'BarCode': '5601234567890', 'TotalTaxIncludedAmount': 61.5 }," +

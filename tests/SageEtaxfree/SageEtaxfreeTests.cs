@@ -30,7 +30,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
 
         public SageEtaxfreeTests()
         {
-            string seed = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath), "company.json");
+            string seed = Path.Combine(HostStandIn.Dir, "company.json");
             _engine = new Engine(Company.Open(Path.Combine(_dir, "company.db"), seed));
             _smart.Init(null, null, null, false, false, false, false, false, false, null, false, null);
             ((LocalSettings)_smart.Settings).Folder = _dir;
@@ -44,23 +44,6 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
         ADODB.Recordset Sql(string sql, params (string, object)[] values) => _engine.DataManager.MainProvider.Execute(sql, values);
 
         object Scalar(string sql, params (string, object)[] values) => Sql(sql, values).Fields[0].Value;
-
-        // Answers each modal dialog that opens while action runs with Cancel; returns how many there were.
-        static int Answer(Action action)
-        {
-            int shown = 0;
-            using (var timer = new Timer { Interval = 20 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (dialog != null) { shown++; dialog.DialogResult = DialogResult.Cancel; }
-                };
-                timer.Start();
-                action();
-            }
-            return shown;
-        }
 
         static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
@@ -102,7 +85,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
             App.Settings.Provider = provider;
             App.Settings.TITM = "BAIL02";
             new App(_smart).ProviderRegister();
-            int dialogs = Answer(() =>
+            int dialogs = HostStandIn.Answer(() =>
             {
                 using (var form = new sage_etaxfree.Forms.Settings(_smart))
                 {
@@ -114,7 +97,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
                     Assert.True(form.Validations());
                     form.Save();
                 }
-            });
+            }, form => DialogResult.Cancel).Count;
             Assert.Equal(1, dialogs);
             var stored = _smart.Settings.GetLocalSettings<TaxFreeSettings>();
             Assert.Equal(new[] { "4", "5", "6", "BAIL02" }, new[] { stored.TM05, stored.TM99, stored.TM46, stored.TITM });

@@ -10,7 +10,6 @@ using sage_etaxfree.PassportReaders.Generic;
 using sage_etaxfree_50c;
 using sage_etaxfree_50c.Handlers;
 using Sage50cHost;
-using SmartFramework.Core;
 using Xunit;
 using TaxFreeSettings = sage_etaxfree.Objects.Settings;
 
@@ -20,44 +19,9 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
     [Collection("Sage50cHost")]
     public class SageEtaxfree50cTests
     {
-        const string ProgId = "sage-etaxfree-50c";
         readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "etaxfree50c-" + Guid.NewGuid().ToString("N"))).FullName;
-        static readonly string HostDir = Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath);
 
-        // The host on the test's company with the add-in loaded; the add-in keeps its local settings in the test's folder.
-        Engine Start(out Extender addin)
-        {
-            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
-            ((Logger)Extender.SmartApp.Logger).FilePath = Path.Combine(_dir, "log.txt");
-            App.Folder = Path.Combine(_dir, "work");
-            App.Settings = new TaxFreeSettings();
-            App.Provider = null;
-            var engine = new Engine(Company.Open(Path.Combine(_dir, "company.db"), Path.Combine(HostDir, "company.json")));
-            addin = (Extender)engine.LoadAddin(ProgId);
-            return engine;
-        }
-
-        // Runs action while a timer hands each modal form that opens to answer once; the result it returns
-        // closes the form (None: the form closes itself). Returns the forms answered.
-        static List<Form> Answer(Action action, Func<Form, DialogResult> answer)
-        {
-            var answered = new List<Form>();
-            using (var timer = new Timer { Interval = 20 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !answered.Contains(f)).ToList())
-                    {
-                        answered.Add(form);
-                        DialogResult result = answer(form);
-                        if (result != DialogResult.None) form.DialogResult = result;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return answered;
-        }
+        Engine Start(out Extender addin, TaxFreeSettings stored = null) => HostStandIn.StartTaxFree(_dir, out addin, stored);
 
         static Control Field(Form form, string name) => form.Controls.Find(name, true).Single();
 
@@ -68,12 +32,12 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
         [Fact]
         public void Start_LicenceRefusedTablesSettingsAndVersionWarningOnce()
         {
-            List<Form> boxes = Answer(() =>
+            List<Form> boxes = HostStandIn.Answer(() =>
             {
                 using (Engine engine = Start(out Extender addin))
                 {
                     Assert.False(addin.ValidConfig);
-                    var document = SaleDocument.Load(Path.Combine(HostDir, "sample-document.json"), engine.Company, out string entity);
+                    var document = SaleDocument.Load(Path.Combine(HostStandIn.Dir, "sample-document.json"), engine.Company, out string entity);
                     using (DeclarationScreen screen = engine.OpenDeclaration(entity, document))
                     {
                         Assert.Null(addin.PrimaryTransactionHandler);
@@ -89,21 +53,19 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
             // The version warning, once; the flag is saved with the local settings, so the next start shows none.
             Assert.Equal("sage_etaxfree_50c", boxes.Single().Text);
             Assert.False(Extender.SmartApp.Settings.GetLocalSettings<TaxFreeSettings>().ShowWarningSmartETaxFreeVersion21_4_17);
-            Assert.Empty(Answer(() => { using (Start(out _)) { } }, form => DialogResult.OK));
+            Assert.Empty(HostStandIn.Answer(() => { using (Start(out _)) { } }, form => DialogResult.OK));
         }
 
         [Fact]
         public void BehindLicence_ScreenIssuesThroughBuyerFormAndSystemMenuOpensSettings()
         {
-            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
             var stored = new TaxFreeSettings { Provider = "GB", GPReader = true, ShowWarningSmartETaxFreeVersion21_4_17 = false };
             stored.GB.IC2 = "[]";   // no workstation row
-            Extender.SmartApp.Settings.SetLocalSetttings(stored);
 
-            using (Engine engine = Start(out Extender addin))
+            using (Engine engine = Start(out Extender addin, stored))
             {
                 addin.ValidConfig = true;   // past the licence
-                var document = SaleDocument.Load(Path.Combine(HostDir, "sample-document.json"), engine.Company, out string entity);
+                var document = SaleDocument.Load(Path.Combine(HostStandIn.Dir, "sample-document.json"), engine.Company, out string entity);
                 using (DeclarationScreen screen = engine.OpenDeclaration(entity, document))
                 {
                     Assert.Equal(new[] { "ETAXFREE_ISSUE", "ETAXFREE_VOID_D", "ETAXFREE_VOID_R", "ETAXFREE_PRINT" }, Items(screen.MainMenuStrip.Items[0]));
@@ -111,7 +73,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
                     // Typed in: refused without a name; then the passport reader fills the name, document and birth date.
                     string refused = null;
                     DialogResult afterRefusal = DialogResult.OK;
-                    List<Form> forms = Answer(() => screen.MenuItem(TransactionHandler.IssueItem), form =>
+                    List<Form> forms = HostStandIn.Answer(() => screen.MenuItem(TransactionHandler.IssueItem), form =>
                     {
                         if (form is GenericForm)
                         {
@@ -141,7 +103,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree50c
                     Assert.IsType<sage_etaxfree.Forms.Message>(forms.Last());
                 }
 
-                List<Form> settings = Answer(() => engine.MenuItem(TransactionHandler.SettingsItem), form => DialogResult.Cancel);
+                List<Form> settings = HostStandIn.Answer(() => engine.MenuItem(TransactionHandler.SettingsItem), form => DialogResult.Cancel);
                 Assert.IsType<sage_etaxfree.Forms.Settings>(settings.Single());
             }
         }

@@ -17,10 +17,8 @@ using sage_etaxfree.SQL;
 using sage_etaxfree_50c;
 using sage_etaxfree_50c.Handlers;
 using Sage50cHost;
-using SmartFramework.Core;
 using Xunit;
 using TaxFreeSettings = sage_etaxfree.Objects.Settings;
-using Timer = System.Windows.Forms.Timer;
 
 namespace EnterpriseApplications.Tests.TravelTaxFree
 {
@@ -30,7 +28,6 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
     public class TravelTaxFreeTests : IDisposable
     {
         readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tt-" + Guid.NewGuid().ToString("N"))).FullName;
-        static readonly string HostDir = Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath);
         Process _smtp;
 
         public void Dispose()
@@ -67,41 +64,24 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
         // The host with the add-in on the test's company, provider TT with these settings, past the licence.
         Engine Start(Action<sage_etaxfree.Objects.TTSettings> tt)
         {
-            ((LocalSettings)Extender.SmartApp.Settings).Folder = _dir;
-            ((Logger)Extender.SmartApp.Logger).FilePath = Path.Combine(_dir, "log.txt");
             var stored = new TaxFreeSettings { Provider = "TT", Active = true, TITM = "BAIL02", ShowWarningSmartETaxFreeVersion21_4_17 = false };
             tt(stored.TT);
-            Extender.SmartApp.Settings.SetLocalSetttings(stored);
-            App.Folder = Path.Combine(_dir, "work");
-            App.Settings = new TaxFreeSettings();
-            App.Provider = null;
-            var engine = new Engine(Company.Open(Path.Combine(_dir, "company.db"), Path.Combine(HostDir, "company.json")));
-            ((Extender)engine.LoadAddin("sage-etaxfree-50c")).ValidConfig = true;
+            Engine engine = HostStandIn.StartTaxFree(_dir, out Extender addin, stored);
+            addin.ValidConfig = true;
             return engine;
         }
 
-        // Runs action while a timer answers each modal form that opens (None: the answer closes it itself);
-        // returns what each showed: its type and its text (a message box's message, else the first label's).
+        // Runs action while HostStandIn.Answer answers each modal form that opens; returns what each showed:
+        // its type and its text (a message box's message, else the first label's).
         static List<string> Answer(Action action, Func<Form, DialogResult> answer)
         {
-            var answered = new List<Form>();
             var shown = new List<string>();
-            using (var timer = new Timer { Interval = 20 })
+            HostStandIn.Answer(action, form =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !answered.Contains(f)).ToList())
-                    {
-                        answered.Add(form);
-                        var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) ?? form.Controls.OfType<Label>().FirstOrDefault()?.Text;
-                        shown.Add(form.GetType().Name + ": " + text);
-                        DialogResult result = answer(form);
-                        if (result != DialogResult.None) form.DialogResult = result;
-                    }
-                };
-                timer.Start();
-                action();
-            }
+                var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) ?? form.Controls.OfType<Label>().FirstOrDefault()?.Text;
+                shown.Add(form.GetType().Name + ": " + text);
+                return answer(form);
+            });
             return shown;
         }
 
@@ -110,7 +90,7 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
         // Voids the sample document's form from its declaration screen with the reason's menu item.
         List<string> Void(Engine engine, char reason)
         {
-            var document = SaleDocument.Load(Path.Combine(HostDir, "sample-document.json"), engine.Company, out string entity);
+            var document = SaleDocument.Load(Path.Combine(HostStandIn.Dir, "sample-document.json"), engine.Company, out string entity);
             using (DeclarationScreen screen = engine.OpenDeclaration(entity, document))
                 return Answer(() => screen.MenuItem(TransactionHandler.VoidItem + reason), form => form is sage_etaxfree.Forms.Message ? DialogResult.Cancel : DialogResult.OK);
         }
