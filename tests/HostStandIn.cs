@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using S50cCore22;
 using sage_etaxfree;
@@ -31,6 +33,14 @@ namespace EnterpriseApplications.Tests
             var engine = new Engine(Company.Open(Path.Combine(dir, "company.db"), Path.Combine(Dir, "company.json")));
             addin = (Extender)engine.LoadAddin("sage-etaxfree-50c");
             return engine;
+        }
+
+        // A port on 127.0.0.1 that nothing listens on.
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try { return ((IPEndPoint)listener.LocalEndpoint).Port; } finally { listener.Stop(); }
         }
 
         // Runs action while a timer hands each modal form that opens to answer once; the result it returns

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using S50cCore22;
@@ -142,10 +140,7 @@ namespace EnterpriseApplications.Tests.PlanetPayment
             Assert.Equal(new object[] { voucher.Number, voucher.Barcode, 2, 74.22 }, Row("SELECT TFID, CODE, ITEMS, VALUE FROM TABLE_TAXFREE WHERE VALID = 1"));
             Assert.Equal(new object[] { 1, 1, "" }, LastLog());
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            App.Settings.PP.WS = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            App.Settings.PP.WS = "http://127.0.0.1:" + HostStandIn.FreePort() + "/";
             Assert.Equal(new[] { "The tax-free form could not be issued.\n\nNo answer from " + App.Settings.PP.WS }, Issue());
             Assert.Equal(new object[] { 1, 0, "No answer from " + App.Settings.PP.WS }, LastLog());
             Assert.Single(_service.Vouchers);

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -35,16 +34,9 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
             if (_smtp != null && !_smtp.HasExited) { _smtp.Kill(); _smtp.WaitForExit(); }
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try { return ((IPEndPoint)listener.LocalEndpoint).Port; } finally { listener.Stop(); }
-        }
-
         int StartMailServer()
         {
-            int port = FreePort();
+            int port = HostStandIn.FreePort();
             _smtp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m aiosmtpd -n -l 127.0.0.1:{port} -c aiosmtpd.handlers.Mailbox {Path.Combine(_dir, "mail")}") { UseShellExecute = false });
             for (int i = 0; ; i++)
                 try { using (new TcpClient("127.0.0.1", port)) return port; }
@@ -163,7 +155,7 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
         [Fact]
         public void Void_MailServerUnreachableOrPortNotNumeric_FailsWithReason_NoVoidForm()
         {
-            foreach (var (port, reason) in new[] { (FreePort().ToString(), "Message could not be sent."), ("25x", "Input string was not in a correct format.") })
+            foreach (var (port, reason) in new[] { (HostStandIn.FreePort().ToString(), "Message could not be sent."), ("25x", "Input string was not in a correct format.") })
                 using (Engine engine = Start(tt => { tt.Host = "127.0.0.1"; tt.Port = port; tt.SSL = 0; tt.EmailFrom = "shop@example.com"; tt.EmailTo = "a@example.com"; tt.Body = Body; }))
                     Assert.Equal(new[] { "Message: The tax-free form could not be voided.", "MessageBoxForm: E-mail failed to process.\nReason: " + reason }, Void(engine, 'T'));
         }
