@@ -65,13 +65,7 @@ namespace EnterpriseApplications.Tests.GlobalBlue
                 { ItemID: 'SHIRT01', Description: 'Cotton shirt', FamilyID: 'CLOTH', TaxableGroupID: 1, Quantity: 2, TotalTaxIncludedAmount: 61.5 },
                 { ItemID: 'TEA01', Description: 'Green tea', FamilyID: 'FOOD', TaxableGroupID: 3, Quantity: 3, TotalTaxIncludedAmount: 12.72 } ] }");
             _screen = _engine.OpenDocument(file);
-            // GDI+ saves the receipt's logos natively, where MONO_IOMAP does not map "work\gb.png": that name links into the folder.
-            foreach (string logo in new[] { "gb.png", "etaxfree.png" })
-                symlink(Path.Combine(App.Folder, logo), App.Folder + @"\" + logo);
         }
-
-        [System.Runtime.InteropServices.DllImport("libc")]
-        static extern int symlink(string target, string link);
 
         // Runs a screen menu item answering its dialogs: the buyer form is filled in, the web view closes itself,
         // each message or void form takes the next answer (then OK). Returns the texts they showed.

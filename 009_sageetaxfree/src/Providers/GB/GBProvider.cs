@@ -488,7 +488,7 @@ namespace sage_etaxfree.Providers.GB
                                                     {
                                                         line = line.Replace("<logoGB>", "");
                                                         line = line.Replace("</logoGB>", "");
-                                                        Resources.gb_logo.Save(App.Folder + @"\gb.png");
+                                                        Resources.gb_logo.Save(App.Folder + @"/gb.png");
                                                         document = AddImage(document, App.Folder + @"\gb.png", 140f, 120f);
                                                     }
                                                     else if (line.Contains("<sageLogo>"))
@@ -542,7 +542,7 @@ namespace sage_etaxfree.Providers.GB
                                                     }
                                                     else if (line.Contains("<qrCode>"))
                                                     {
-                                                        Resources.eTaxFreeLogo.Save(App.Folder + @"\etaxfree.png");
+                                                        Resources.eTaxFreeLogo.Save(App.Folder + @"/etaxfree.png");
                                                         document = AddImage(document, App.Folder + @"\etaxfree.png", 104f, 120f);
                                                     }
                                                     else if (String.IsNullOrWhiteSpace(line))
