@@ -15,6 +15,14 @@ namespace Sage50cHost
         [STAThread]
         public static void Main(string[] args)
         {
+            // As on Windows, the program runs in a domain named after its file (Mono's default domain has no name).
+            if (AppDomain.CurrentDomain.SetupInformation.ApplicationName == null)
+            {
+                var setup = AppDomain.CurrentDomain.SetupInformation;
+                setup.ApplicationName = Path.GetFileName(typeof(Program).Assembly.Location);
+                AppDomain.CreateDomain(setup.ApplicationName, null, setup).ExecuteAssembly(typeof(Program).Assembly.Location, args);
+                return;
+            }
             Application.EnableVisualStyles();
             string database = args.FirstOrDefault(a => a.EndsWith(".db", StringComparison.OrdinalIgnoreCase))
                 ?? Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "company.db");
