@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using S50cCore22;
 using sage_etaxfree;
@@ -41,6 +42,33 @@ namespace EnterpriseApplications.Tests
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             try { return ((IPEndPoint)listener.LocalEndpoint).Port; } finally { listener.Stop(); }
+        }
+
+        // Types a row into the grid's new row as a user does: its tab shown, then for each value a click into
+        // the row's next cell and the value's keys; a click into the new row then ends the edit.
+        public static void TypeRow(DataGridView grid, params string[] values)
+        {
+            ((TabControl)grid.Parent.Parent.Parent).SelectedTab = (TabPage)grid.Parent.Parent;
+            grid.Focus();
+            int row = grid.NewRowIndex;
+            for (int column = 0; column < values.Length; column++)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[column];
+                foreach (char key in values[column])
+                    Type(key.ToString());
+            }
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+        }
+
+        // One key to the focused window, as Mono's X11 keyboard input hands it on (SendKeys sends to the
+        // active form, which Xvfb without a window manager does not set).
+        static void Type(string key)
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Static;
+            typeof(SendKeys).GetMethod("Parse", flags).Invoke(null, new object[] { key });
+            Type xplat = typeof(SendKeys).Assembly.GetType("System.Windows.Forms.XplatUI");
+            xplat.GetMethod("SendInput", flags).Invoke(null, new[] { xplat.GetMethod("GetFocus", flags).Invoke(null, null), typeof(SendKeys).GetField("keys", flags).GetValue(null) });
+            Application.DoEvents();
         }
 
         // Runs action while a timer hands each modal form that opens to answer once; the result it returns

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -116,10 +115,13 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
                     Assert.Equal(new[] { "Main", "Global Blue", "Workstations" }, Tabs(form));
                     Assert.True(Find<CheckBox>(form, "chkDebug web service window").Checked);
                 },
-                form => ((BindingList<sage_etaxfree.Providers.GB.GBGrid>)Find<DataGridView>(form, "dgvWorkstations").DataSource)
-                    .Add(new sage_etaxfree.Providers.GB.GBGrid { Workstation = "1", Username = "u", Password = "p", WSBaseURL = "http://127.0.0.1:1" }));
+                form =>
+                {
+                    form.Show();
+                    HostStandIn.TypeRow(Find<DataGridView>(form, "dgvWorkstations"), "1", "u", "p", "127.0.0.1");
+                });
             Assert.True(stored.GB.DebugWebServiceWindow);
-            Assert.Contains("\"WSBaseURL\":\"http://127.0.0.1:1\"", stored.GB.IC2);
+            Assert.Equal("[{\"Workstation\":\"1\",\"Username\":\"u\",\"Password\":\"p\",\"WSBaseURL\":\"127.0.0.1\",\"DeskID\":null,\"ShopID\":null,\"HardwareID\":null}]", stored.GB.IC2);
         }
 
         [Fact]

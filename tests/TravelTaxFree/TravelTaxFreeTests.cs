@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -93,7 +92,7 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
             var values = new[] { ("WS", "http://127.0.0.1:1/tt"), ("Username", "shop"), ("Password", "pw"), ("EmailFrom", "shop@example.com"), ("EmailFromPassword", "mpw"), ("Subject", "Void {ID}"), ("Body", "Code {CODE}") };
             List<string> shown;
             string loaded = null;
-            using (Engine engine = Start(tt => tt.Host = "mail.example.com"))
+            using (Engine engine = Start(tt => { tt.Host = "mail.example.com"; tt.IC2 = "[{\"Workstation\":\"POS1\",\"HardwareID\":7}]"; }))
                 shown = Answer(() => engine.MenuItem(TransactionHandler.SettingsItem), form =>
                 {
                     if (!(form is sage_etaxfree.Forms.Settings)) return DialogResult.OK;
@@ -102,7 +101,7 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
                     foreach (var (name, value) in values)
                         Field<TextBox>(form, "txt" + name).Text = value;
                     Field<CheckBox>(form, "chkSSL").Checked = false;
-                    ((BindingList<GBGrid>)Field<DataGridView>(form, "dgvWorkstations").DataSource).Add(new GBGrid { Workstation = "POS1", HardwareID = 7 });
+                    HostStandIn.TypeRow(Field<DataGridView>(form, "dgvWorkstations"), "POS2", "8");
                     form.BeginInvoke(new Action(() =>
                     {
                         Field<Button>(form, "btnOK").PerformClick();   // refused: the dialog stays open
@@ -118,7 +117,7 @@ namespace EnterpriseApplications.Tests.TravelTaxFree
             Assert.Equal(2, shown.Count);
             Assert.Equal("MessageBoxForm: Validation Error(s) : \n- TT: Please enter a Host value.\n- TT: Please enter a Port value.\n- TT: Please enter a EmailTo value.\n", shown[1].Replace(Environment.NewLine, "\n"));
             var tt = Extender.SmartApp.Settings.GetLocalSettings<TaxFreeSettings>().TT;
-            Assert.Equal(values.Select(v => v.Item2).Concat(new[] { "127.0.0.1", "2525", "a@example.com", "0", "[{\"Workstation\":\"POS1\",\"HardwareID\":7}]" }),
+            Assert.Equal(values.Select(v => v.Item2).Concat(new[] { "127.0.0.1", "2525", "a@example.com", "0", "[{\"Workstation\":\"POS1\",\"HardwareID\":7},{\"Workstation\":\"POS2\",\"HardwareID\":8}]" }),
                 new[] { tt.WS, tt.Username, tt.Password, tt.EmailFrom, tt.EmailFromPassword, tt.Subject, tt.Body, tt.Host, tt.Port, tt.EmailTo, tt.SSL.ToString(), tt.IC2 });
         }
 

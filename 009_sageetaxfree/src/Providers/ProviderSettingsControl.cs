@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,7 +10,7 @@ namespace sage_etaxfree.Providers
     /// <summary>
     /// What the providers' settings panels (UCGB, UCTT, UCPP) share: one Panel per tab, its
     /// AccessibleName being the caption the settings dialog gives the tab, and a workstation grid
-    /// bound to the rows stored as JSON.
+    /// of the rows stored as JSON.
     /// </summary>
     public abstract class ProviderSettingsControl : UserControl
     {
@@ -48,18 +47,43 @@ namespace sage_etaxfree.Providers
             return box;
         }
 
+        /// <summary>
+        /// An unbound grid, a column per property of T, showing the rows stored as JSON (Mono's grid
+        /// fails when a row is typed into a grid bound to a list).
+        /// </summary>
         protected DataGridView AddGrid<T>(Panel panel, string json)
         {
             var rows = string.IsNullOrEmpty(json) ? null : JsonConvert.DeserializeObject<List<T>>(json);
-            var grid = new DataGridView { Name = "dgvWorkstations", Dock = DockStyle.Fill, AllowUserToAddRows = true, DataSource = new BindingList<T>(rows ?? new List<T>()) };
+            var grid = new DataGridView { Name = "dgvWorkstations", Dock = DockStyle.Fill, AllowUserToAddRows = true };
+            var properties = typeof(T).GetProperties();
+            foreach (var property in properties)
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = property.Name, HeaderText = property.Name, ValueType = property.PropertyType });
+            foreach (var row in rows ?? new List<T>())
+                grid.Rows.Add(properties.Select(property => property.GetValue(row)).ToArray());
             panel.Controls.Add(grid);
             return grid;
         }
 
-        protected static List<T> Rows<T>(DataGridView grid)
+        /// <summary>
+        /// The grid's rows, the new row left out, each cell's value set on its column's property
+        /// (Mono's grid keeps typed values as text).
+        /// </summary>
+        protected static List<T> Rows<T>(DataGridView grid) where T : new()
         {
             grid.EndEdit();
-            return ((BindingList<T>)grid.DataSource).ToList();
+            var rows = new List<T>();
+            foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow))
+            {
+                var item = new T();
+                foreach (DataGridViewCell cell in row.Cells)
+                {
+                    var property = typeof(T).GetProperty(grid.Columns[cell.ColumnIndex].Name);
+                    if (cell.Value != null && cell.Value != System.DBNull.Value)
+                        property.SetValue(item, System.Convert.ChangeType(cell.Value, property.PropertyType));
+                }
+                rows.Add(item);
+            }
+            return rows;
         }
 
         /// <summary>
