@@ -77,7 +77,7 @@ namespace sage_etaxfree.Providers
                 var item = new T();
                 foreach (DataGridViewCell cell in row.Cells)
                 {
-                    var property = typeof(T).GetProperty(grid.Columns[cell.ColumnIndex].Name);
+                    var property = typeof(T).GetProperty(cell.OwningColumn.Name);
                     if (cell.Value != null && cell.Value != System.DBNull.Value)
                         property.SetValue(item, System.Convert.ChangeType(cell.Value, property.PropertyType));
                 }
