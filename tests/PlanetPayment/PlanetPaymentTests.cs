@@ -100,6 +100,24 @@ namespace EnterpriseApplications.Tests.PlanetPayment
         });
 
         [Fact]
+        public void SettingsFromAddinMenu_LetterAsHardwareID_RefusedAtTheCell_OKSavesTheRows()
+        {
+            App.Settings.Active = true;
+            object typed = "";
+            HostStandIn.Answer(() => _engine.MenuItem(TransactionHandler.SettingsItem), form =>
+            {
+                if (!(form is Settings)) return DialogResult.OK;
+                var grid = (DataGridView)Field(form, "dgvWorkstations");
+                HostStandIn.TypeRow(grid, "5", "x");
+                typed = grid.Rows[1].Cells["HardwareID"].Value;
+                Click(form, "btnOK");
+                return DialogResult.None;
+            });
+            Assert.Null(typed);
+            Assert.Equal("[{\"Workstation\":\"1\",\"HardwareID\":2},{\"Workstation\":\"5\",\"HardwareID\":0}]", Extender.SmartApp.Settings.GetLocalSettings<TaxFreeSettings>().PP.IC2);
+        }
+
+        [Fact]
         public void Search_FindsSeededTouristAndFillsBuyerForm_UnknownNumberKeepsSearchOpen()
         {
             string[] filled = null;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -49,7 +50,8 @@ namespace sage_etaxfree.Providers
 
         /// <summary>
         /// An unbound grid, a column per property of T, showing the rows stored as JSON (Mono's grid
-        /// fails when a row is typed into a grid bound to a list).
+        /// fails when a row is typed into a grid bound to a list). A typed value that its column's type
+        /// cannot hold is refused at the cell, as a bound grid refuses it (Mono's unbound grid keeps it as text).
         /// </summary>
         protected DataGridView AddGrid<T>(Panel panel, string json)
         {
@@ -60,6 +62,7 @@ namespace sage_etaxfree.Providers
                 grid.Columns.Add(new DataGridViewTextBoxColumn { Name = property.Name, HeaderText = property.Name, ValueType = property.PropertyType });
             foreach (var row in rows ?? new List<T>())
                 grid.Rows.Add(properties.Select(property => property.GetValue(row)).ToArray());
+            grid.CellValidating += (sender, e) => e.Cancel = grid.IsCurrentCellInEditMode && !TypeDescriptor.GetConverter(grid.Columns[e.ColumnIndex].ValueType).IsValid(e.FormattedValue);
             panel.Controls.Add(grid);
             return grid;
         }
