@@ -36,7 +36,7 @@ namespace EnterpriseApplications.Tests.CSharpEtaxfree
             r.Buyer.TaxRegistrationNumber = "0";
             Assert.Equal("", (string)JObject.Parse(r.Request(r))["tourist_nif"]);
             r.Buyer.TaxRegistrationNumber = null;
-            Assert.Throws<NullReferenceException>(() => r.Request(r));
+            Assert.Equal("", (string)JObject.Parse(r.Request(r))["tourist_nif"]);
         }
 
         [Fact]

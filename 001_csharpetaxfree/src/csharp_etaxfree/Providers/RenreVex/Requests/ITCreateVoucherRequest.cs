@@ -69,9 +69,9 @@ namespace csharp_etaxfree.Providers.RenreVex.Requests
             json.tourist_passport_country = obj.Buyer.IdentityDoc.CountryCode;
             json.tourist_country = obj.Buyer.ResidenceCountryCode;
 
-            // A tax number of "0" is sent as an empty string, while any other value, null
-            // included, goes to the else-free branch; a null here would throw on ToString.
-            if (obj.Buyer.TaxRegistrationNumber != "0")
+            // A tax number of "0" or null is sent as an empty string, while any other value
+            // goes to the else-free branch.
+            if (obj.Buyer.TaxRegistrationNumber != null && obj.Buyer.TaxRegistrationNumber != "0")
             {
                 json.tourist_nif = obj.Buyer.TaxRegistrationNumber.ToString();
             }
