@@ -35,7 +35,7 @@ public interface ATSubmitterFT20___v1 {
 	/// count shifts every member after it onto another method.
 	/// </summary>
 	[SpecialName]
-	void _VtblGap8();
+	void _VtblGap1_8();
 
 	/// <summary>
 	/// String properties cross the boundary as BSTRs. The component receives its own copy, so later
