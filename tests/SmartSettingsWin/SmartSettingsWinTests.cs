@@ -172,6 +172,12 @@ namespace EnterpriseApplications.Tests.SmartSettingsWin
                 Assert.True((bool)saved["ssl"]);
                 Assert.Equal("h", (string)saved["db"]["host"]);
                 Assert.Equal("b", (string)saved["servers"][1]["ip"]);
+                // An array inside an entry: the entries after it stay entries of the outer array.
+                Panel nested = Show("{\"servers\":[{\"ip\":\"a\",\"ports\":[{\"n\":\"1\"}]},{\"ip\":\"b\"}]}", out Form nestedForm);
+                using (nestedForm)
+                {
+                    Assert.Equal("b", (string)JObject.Parse(Save(nested))["servers"][1]["ip"]);
+                }
 
                 var content = new GenerateForm().GetContentFromPanel((Panel)Row(panel, "name").Parent);
                 Assert.Equal(new[] { "name:shop", "port:8080" }, content.Select(c => c.label + ":" + c.value));

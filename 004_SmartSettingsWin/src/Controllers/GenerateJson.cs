@@ -30,6 +30,7 @@ namespace SmartSettings.Win.Controllers
                 if (control.GetType() == typeof(TabPage))
                 {
                     UserControlTag Tag = JsonConvert.DeserializeObject<UserControlTag>(control.Tag.ToString());
+                    string previousParent = _parentName;
                     AddString(control.Text, Tag.Type);
 
                     GetControlInfo(control);
@@ -39,6 +40,7 @@ namespace SmartSettings.Win.Controllers
                     {
                         _jsonToSave += Tag.Type == JTokenType.Array ? "]" : "}";
                     }
+                    _parentName = previousParent;
                 }
                 else if (control is IUserControl)
                 {
