@@ -115,11 +115,12 @@ namespace EnterpriseApplications.Tests.SmartSettingsWin
                 Get<TextBox>(Row(panel, "name"), "txLabelValue").Text = "shopName";
                 AddRow(rows, "TextBox", "city");
                 AddRow(rows, "CheckBox", "open");
+                AddRow(rows, "TextBox", "say \"hi\"");
                 Get<Button>(rows, "btnSave").PerformClick();
 
                 Assert.False(rows.Controls[0].Visible);
                 JObject saved = JObject.Parse(Save(panel));
-                Assert.Equal(new[] { "shopName", "port", "ssl", "city", "open", "db", "servers" }, saved.Properties().Select(p => p.Name));
+                Assert.Equal(new[] { "shopName", "port", "ssl", "city", "open", "say \"hi\"", "db", "servers" }, saved.Properties().Select(p => p.Name));
                 Assert.Equal("shop", (string)saved["shopName"]);
                 Assert.False((bool)saved["open"]);
             }

@@ -33,7 +33,7 @@ namespace SmartSettings.Win.UserControls
             string value = new UserControlHelper().DetectTypeOfString(txBoxValue.Text, _type);
             // Produces one "name": value property fragment, ready to be joined with other rows
             // into an object.
-            return $"\"{lbValue.Text}\": {value}";
+            return $"{JsonConvert.ToString(lbValue.Text)}: {value}";
         }
         public Common.Models.GenerateFormLabelTexBoxControlModel GetDataModel()
         {
