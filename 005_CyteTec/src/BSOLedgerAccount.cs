@@ -521,11 +521,30 @@ namespace CyteTec
       m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
     }
     /// <summary>
-    /// Only suppresses finalization. Sinks that are already advised stay connected until their
-    /// handlers are removed through the remove_ methods.
+    /// Unadvises every sink that is still connected, releases the connection point and suppresses
+    /// finalization.
     /// </summary>
     public void Dispose()
     {
+      bool _lockTaken_ = false;
+      try
+      {
+        System.Threading.Monitor.Enter(this, ref _lockTaken_);
+        if (m_ConnectionPoint != null)
+        {
+          int iNumberOfSinks = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < iNumberOfSinks; i++)
+          {
+            __BSOLedgerAccount_SinkHelper _SinkHelper_ = 
+                (__BSOLedgerAccount_SinkHelper)m_aEventSinkHelpers[i];
+            m_ConnectionPoint.Unadvise(_SinkHelper_.m_dwCookie);
+          }
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally { if (_lockTaken_ == true) { System.Threading.Monitor.Exit(this); } }
     	GC.SuppressFinalize(this);
     }
   }
@@ -710,6 +729,25 @@ namespace CyteTec
     }
     public void Dispose()
     {
+      bool _lockTaken_ = false;
+      try
+      {
+        System.Threading.Monitor.Enter(this, ref _lockTaken_);
+        if (m_ConnectionPoint != null)
+        {
+          int iNumberOfSinks = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < iNumberOfSinks; i++)
+          {
+            __BSOPosHardware_SinkHelper _SinkHelper_ = 
+                (__BSOPosHardware_SinkHelper)m_aEventSinkHelpers[i];
+            m_ConnectionPoint.Unadvise(_SinkHelper_.m_dwCookie);
+          }
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally { if (_lockTaken_ == true) { System.Threading.Monitor.Exit(this); } }
     	GC.SuppressFinalize(this);
     }
   }
