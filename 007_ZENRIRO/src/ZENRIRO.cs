@@ -72,7 +72,7 @@ namespace ZENRIRO
 		                        DLL = string.Format("{0}\\{1}.dll", theDirectory,Atext);
 		                    if (System.IO.File.Exists(DLL))
 		                        return Assembly.LoadFrom(DLL);
-		                    throw new Exception();
+		                    return null;
 		                }
 		                catch
 		                {
@@ -125,6 +125,7 @@ namespace ZENRIRO
 		private string InvokeMember(string member, string xml)
 		{
 			String par1 = xml;			
+			if (!string.IsNullOrEmpty(Original_Dir)) Environment.CurrentDirectory = Path.GetDirectoryName(Assembly.GetAssembly(typeof(I1COM)).Location);
 			// A new adapter instance is created for every call.
 			System.Type objType = System.Type.GetTypeFromProgID("GBI1FWAdapt.I1COMFWAdapt");
 			object obj1 = System.Activator.CreateInstance(objType) ;
