@@ -163,6 +163,28 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
             Assert.Equal(new[] { "http://127.0.0.1:1/pp", "S1", "[]" }, new[] { stored.PP.WS, stored.PP.StoreID, stored.PP.IC2 });
         }
 
+        // A stored TM46 shows its combo in TM99's place and TM99 is not asked for; with no TM99
+        // group in the company, Save stores TM99 empty.
+        [Fact]
+        public void SettingsDialog_StoredTM46WithoutTM99Groups_SavesEmptyTM99()
+        {
+            Sql("DELETE FROM TAXAUTH WHERE NOTEXT4 = 'TM99'");
+            App.Settings.TM46 = "6";
+            App.Settings.PP.WS = "http://127.0.0.1:1/pp";
+            App.Settings.PP.StoreID = "S1";
+            App.Settings.Active = true;
+            App.Settings.Provider = "PP";
+            new App(_smart).ProviderRegister();
+            using (var form = new sage_etaxfree.Forms.Settings(_smart))
+            {
+                form.LoadSettings();
+                Assert.True(form.Validations());
+                form.Save();
+            }
+            var stored = _smart.Settings.GetLocalSettings<TaxFreeSettings>();
+            Assert.Equal(new[] { "4", "", "6" }, new[] { stored.TM05, stored.TM99, stored.TM46 });
+        }
+
         [Fact]
         public void Sql_LookupsLogSettingsAndTaxFreeTable()
         {

@@ -563,15 +563,15 @@ namespace sage_etaxfree.Forms
         }
 
         /// <summary>
-        /// For type 0 each combo must have a selection. A null SelectedItem makes the dynamic Value
-        /// access throw at run time.
+        /// For type 0 each combo except cbTM99 must have a selection. A null SelectedItem makes the
+        /// dynamic Value access throw at run time.
         /// </summary>
         private void SaveControlNumbers()
         {
             if (this.cbTransactionType.SelectedIndex == 0)/*Purchase of Good Transaction Type*/
             {
                 App.Settings.TM05 = ((dynamic)this.cbTM05.SelectedItem).Value;
-                App.Settings.TM99 = ((dynamic)this.cbTM99.SelectedItem).Value;
+                App.Settings.TM99 = this.cbTM99.SelectedItem == null ? string.Empty : ((dynamic)this.cbTM99.SelectedItem).Value;
                 App.Settings.TM46 = ((dynamic)this.cbTM46.SelectedItem).Value;
                 App.Settings.TITM = ((dynamic)this.cbTITM.SelectedItem).Value;
             }
