@@ -47,7 +47,7 @@ namespace sage_etaxfree.Utilities
                                             new XAttribute(nameof(FieldCatalog.Name), "GUID"),
                                             new XAttribute(nameof(FieldCatalog.Type), "Char"),
                                             new XAttribute(nameof(FieldCatalog.Description), "86ETAX_##_At GUID"),
-                                            new XAttribute("Size", "86ETAX_##_At GUID"),
+                                            new XAttribute("Size", "36"),
                                             new XAttribute(nameof(FieldCatalog.Active), "True")
                                         ),
                                         new XElement(nameof(FieldCatalog),
