@@ -43,7 +43,7 @@ namespace IxveDex
         /// never meant to be called, and removing it misaligns everything below.
         /// </summary>
         [SpecialName]
-        void _VtblGap8();
+        void _VtblGap1_8();
 
         /// <summary>
         /// Strings cross as BSTR in both directions. A null .NET string goes across as a null BSTR.

@@ -37,7 +37,7 @@ namespace IxveDex {
         /// later slot and makes early-bound calls hit the wrong methods.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
-        void _VtblGap8();
+        void _VtblGap1_8();
         
         /// DispId may be modified: 1745027094
         /// Return type: BSTR->wchar_t*

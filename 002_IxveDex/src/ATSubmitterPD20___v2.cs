@@ -24,7 +24,7 @@ namespace IxveDex {
         /// land at the right offsets. Never call it, and keep it in this position.
         /// </summary>
         [SpecialName]
-        void _VtblGap8();
+        void _VtblGap1_8();
         [DispId(0x68030016)]
         string App { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x68030015)]

@@ -35,7 +35,7 @@ namespace IxveDex {
         /// Removing or renaming it shifts every later call onto the wrong slot.
         /// </summary>
         [SpecialName]
-        void _VtblGap8();
+        void _VtblGap1_8();
 
         /// <summary>
         /// Each property's getter and setter share one DispId, as a COM property get/put pair does.

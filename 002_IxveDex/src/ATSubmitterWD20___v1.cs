@@ -22,7 +22,7 @@ namespace IxveDex {
         /// COM server expects; removing it or moving members shifts every later slot and calls the
         /// wrong methods through early binding.
         /// </summary>
-        void _VtblGap8();
+        void _VtblGap1_8();
 
         /// <summary>
         /// The settings properties from here on mirror the Initialize parameters of the same names.

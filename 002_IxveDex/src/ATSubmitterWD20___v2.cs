@@ -35,7 +35,7 @@ namespace IxveDex
 		/// never called, and removing it shifts every following slot.
 		/// </summary>
 		[SpecialName]
-		void _VtblGap8();
+		void _VtblGap1_8();
 
 		[DispId(1745027094)]
 		string App

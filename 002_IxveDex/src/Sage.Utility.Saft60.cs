@@ -25,7 +25,7 @@ namespace IxveDex
         /// member onto the wrong slot and calls the wrong native method.
         /// </summary>
         [SpecialName]
-        void _VtblGap8();
+        void _VtblGap1_8();
         [DispId(0x68030016)]
         string App { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x68030015)]
