@@ -32,7 +32,7 @@ namespace SmartSettings.Win.UserControls
         public string GetData()
         {
             // The value is written as a JSON boolean, without quotes.
-            return $"\"{lbValue.Text}\": {JsonConvert.ToString(chkBoxValue.Checked)}";
+            return $"{JsonConvert.ToString(lbValue.Text)}: {JsonConvert.ToString(chkBoxValue.Checked)}";
         }
         public void UserControlChange(EditModeEnum editMode)
         {

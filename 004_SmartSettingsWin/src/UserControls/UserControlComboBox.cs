@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SmartSettings.Win.Interface;
 using SmartSettings.Win.NET48.Helpers;
@@ -38,7 +39,7 @@ namespace SmartSettings.Win.UserControls
         public string GetData()
         {
             string value = new UserControlHelper().DetectTypeOfString(cmbBoxValue.GetItemText(cmbBoxValue.SelectedItem), _type);
-            return $"\"{lbValue.Text}\": {value}";
+            return $"{JsonConvert.ToString(lbValue.Text)}: {value}";
         }
         public void UserControlChange(EditModeEnum editMode)
         {
