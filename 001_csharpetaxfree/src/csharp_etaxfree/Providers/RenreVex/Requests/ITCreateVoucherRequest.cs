@@ -73,7 +73,7 @@ namespace csharp_etaxfree.Providers.RenreVex.Requests
             // goes to the else-free branch.
             if (obj.Buyer.TaxRegistrationNumber != null && obj.Buyer.TaxRegistrationNumber != "0")
             {
-                json.tourist_nif = obj.Buyer.TaxRegistrationNumber.ToString();
+                json.tourist_nif = obj.Buyer.TaxRegistrationNumber;
             }
             else
             {

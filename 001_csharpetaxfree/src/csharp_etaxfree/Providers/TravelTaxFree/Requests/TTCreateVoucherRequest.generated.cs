@@ -28,7 +28,7 @@ namespace csharp_etaxfree.Providers.TravelTaxFree.Requests
             expando.tourist_country = obj.Buyer.ResidenceCountryCode;
             // A missing tax number is sent as an empty string rather than left out of the payload.
             if(obj.Buyer.TaxRegistrationNumber != null) {
-                expando.tourist_nif = obj.Buyer.TaxRegistrationNumber.ToString();
+                expando.tourist_nif = obj.Buyer.TaxRegistrationNumber;
             }
             else {
                 expando.tourist_nif = "";
