@@ -34,7 +34,7 @@ namespace SmartSettings.Win.NET48.Helpers
                     // For example, "abc" gives "-1".
                     if (int.TryParse(value, out int intValue))
                     {
-                        returnValue = Convert.ToInt32(intValue).ToString();
+                        returnValue = intValue.ToString();
                     }
                     else
                     {
@@ -46,7 +46,7 @@ namespace SmartSettings.Win.NET48.Helpers
                     // follows the machine.
                     if (double.TryParse(value, out double floatValue))
                     {
-                        returnValue = Convert.ToDouble(floatValue).ToString();
+                        returnValue = floatValue.ToString();
                     }
                     else
                     {
