@@ -124,12 +124,11 @@ namespace ZENRIRO
 		}
 		private string InvokeMember(string member, string xml)
 		{
-			String par1 = xml;			
 			if (!string.IsNullOrEmpty(Original_Dir)) Environment.CurrentDirectory = Path.GetDirectoryName(Assembly.GetAssembly(typeof(I1COM)).Location);
 			// A new adapter instance is created for every call.
 			System.Type objType = System.Type.GetTypeFromProgID("GBI1FWAdapt.I1COMFWAdapt");
 			object obj1 = System.Activator.CreateInstance(objType) ;
-			object[] par = new object[1] { par1 };
+			object[] par = new object[1] { xml };
 			// Late-bound call by method name: the member string must match a method on the adapter
 			// exactly, and any exception it raises surfaces wrapped in TargetInvocationException.
 			string ret = (string)objType.InvokeMember(member, System.Reflection.BindingFlags.InvokeMethod, null, obj1, par);
