@@ -132,8 +132,8 @@ namespace ZENRIRO
 			// Late-bound call by method name: the member string must match a method on the adapter
 			// exactly, and any exception it raises surfaces wrapped in TargetInvocationException.
 			string ret = (string)objType.InvokeMember(member, System.Reflection.BindingFlags.InvokeMethod, null, obj1, par);
-			// Restored only after a successful call; if the adapter throws, the folder and culture
-			// set during construction stay in place.
+			// Restored only after a successful call; if the adapter throws, the component folder and
+			// the culture stay in place.
 			if (!string.IsNullOrEmpty(Original_Dir)) Environment.CurrentDirectory = Original_Dir;
 			if (!Object.Equals(CI, null)) Thread.CurrentThread.CurrentCulture = CI; 
 			return ret;
