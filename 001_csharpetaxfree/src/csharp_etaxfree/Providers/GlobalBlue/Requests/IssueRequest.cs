@@ -36,7 +36,7 @@ namespace csharp_etaxfree.Providers.GlobalBlue.Requests
                 amount.Add(new XElement("ReceiptDate", GB.DateFormat(invoiceline.InvoiceDate)),
                     new XElement("ReceiptNumber", invoiceline.InvoiceIdentifiers.InvoiceDocument + " " + invoiceline.InvoiceIdentifiers.InvoiceSerie + "/" +  invoiceline.InvoiceIdentifiers.InvoiceNumber.ToString()),
                     new XElement("VATRate", invoiceline.VATRate),
-                    new XElement("GrossAmount", invoiceline.NetTotal),
+                    new XElement("GrossAmount", invoiceline.GrossTotal),
                     new XElement("GoodDescription", invoiceline.ProductDescription),
                     new XElement("DetailedGoodDescription", invoiceline.ProductDescription),
                     new XElement("Quantity", invoiceline.Quantity));
