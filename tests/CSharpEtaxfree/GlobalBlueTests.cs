@@ -16,14 +16,16 @@ namespace EnterpriseApplications.Tests.CSharpEtaxfree
     [Collection("ZENRIRO")]
     public class GlobalBlueTests
     {
-        // Mono has no unmanaged activation: each request gets as far as I1COM asking for GB's adapter by ProgID.
-        static void StopsAtActivation(Action request)
+        // Mono has no unmanaged activation: each request gets as far as I1COM asking for GB's adapter by ProgID,
+        // through the I1COM member named.
+        static void StopsAtActivation(string member, Action request)
         {
             string dir = Environment.CurrentDirectory;
             try
             {
                 var e = Assert.Throws<NotImplementedException>(request);
                 Assert.Contains("ZENRIRO.I1COM.InvokeMember", e.StackTrace);
+                Assert.Contains("ZENRIRO.I1COM." + member, e.StackTrace);
             }
             finally { Environment.CurrentDirectory = dir; }
         }
@@ -40,12 +42,12 @@ namespace EnterpriseApplications.Tests.CSharpEtaxfree
                     { new InvoiceLine { InvoiceDate = DateTime.Today, InvoiceIdentifiers = ids, VATRate = 23m, NetTotal = 10m, Quantity = 1m } } },
                 Buyer = new Buyer { FirstName = "Ana", Surname = "Silva", IdentityDoc = new IdentityDoc { Number = "P1", CountryCode = "US" } }
             };
-            StopsAtActivation(() => issue.Request(issue));
+            StopsAtActivation("IssueCheque", () => issue.Request(issue));
             var v = Blank<VoidRequest>(); v.GrossAmount = 12.5m; v.DocID = 3;
-            StopsAtActivation(() => new VoidRequest(v));
+            StopsAtActivation("VoidCheque", () => new VoidRequest(v));
             var r = Blank<ReIssueRequest>(); r.GrossAmount = 12.5m; r.DocID = 3;
-            StopsAtActivation(() => new ReIssueRequest(r));
-            StopsAtActivation(() => new ReprintRequest());
+            StopsAtActivation("ReissueCheque", () => new ReIssueRequest(r));
+            StopsAtActivation("ReprintLastCheque", () => new ReprintRequest());
             Assert.Equal("2024-03-05T09:07:03", GB.DateFormat(new DateTime(2024, 3, 5, 9, 7, 3, 120)));
         }
 

@@ -22,10 +22,10 @@ namespace csharp_etaxfree.Providers.GlobalBlue.Requests
         public ReIssueRequest(ReIssueRequest obj)
         {
             // The reissue message carries the amount and the earlier DocID, and is handed to
-            // ReprintLastCheque.
+            // ReissueCheque.
             I1COM com = new I1COM();
             // Decimal values are written by XElement in invariant format, for example 12.50.
-            com.ReprintLastCheque(new XDocument(new XElement("Message", new XElement("ReissueRequest", 
+            com.ReissueCheque(new XDocument(new XElement("Message", new XElement("ReissueRequest", 
                 new XElement("GrossAmount", obj.GrossAmount), 
                 new XElement("DocID", obj.DocID)))).ToString());
 
