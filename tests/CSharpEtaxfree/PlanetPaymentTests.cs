@@ -41,7 +41,7 @@ namespace EnterpriseApplications.Tests.CSharpEtaxfree
 
             var voids = new VoidVoucherRequest().Request(new VoidVoucherRequest { Version = V, Terminal = T, Seller = S, Operator = O, VoucherNumber = "V1", VoucherBarCode = "B1" });
             Assert.Equal("void_voucher", voids.Root.Name.LocalName);
-            Assert.Equal("500100200", Vat(voids));
+            Assert.Equal("PT500100200", Vat(voids));
             Assert.Equal("B1", voids.Root.Elements().Last().Value);
         }
 
@@ -86,7 +86,7 @@ namespace EnterpriseApplications.Tests.CSharpEtaxfree
             var x = req.Request(req).Root;
             Assert.Equal(new[] { "xml_message_type", "version", "terminal", "encryption_method_detail", "operator_info", "sales_date",
                 "refund_option", "number_of_invoices", "voucher_info", "customer_data" }, x.Elements().Select(e => e.Name.LocalName));
-            Assert.Equal("500100200", Vat(req.Request(req)));
+            Assert.Equal("PT500100200", Vat(req.Request(req)));
             Assert.Equal("BC", x.Element("voucher_info").Value);
             var c = x.Element("customer_data");
             Assert.Equal(new[] { "Ana", "" }, c.Element("customer_name").Elements().Select(e => e.Value));

@@ -58,7 +58,7 @@ namespace csharp_etaxfree.Providers.PlanetPayment.Requests
                         ),
                         new XElement("terminal",
                             new XElement("terminal_id", obj.Terminal.ID),
-                            new XElement("merchant_vat_number", obj.Seller.TaxRegistrationNumber),
+                            new XElement("merchant_vat_number", "PT" + obj.Seller.TaxRegistrationNumber),
                             new XElement("merchant_id", obj.StoreID),
                             new XElement("training_mode", obj.Terminal.TrainingMode),
                             new XElement("merchant_country_code", "620")

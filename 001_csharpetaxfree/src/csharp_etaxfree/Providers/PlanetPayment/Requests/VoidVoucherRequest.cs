@@ -18,8 +18,8 @@ namespace csharp_etaxfree.Providers.PlanetPayment.Requests
 
         /// <summary>
         /// Reads from obj rather than from this instance. Version, Terminal, Seller and Operator
-        /// must be non-null. merchant_vat_number carries TaxRegistrationNumber exactly as stored,
-        /// with no prefix added. Training mode comes from the terminal rather than a fixed value.
+        /// must be non-null. merchant_vat_number carries TaxRegistrationNumber with the "PT" prefix.
+        /// Training mode comes from the terminal rather than a fixed value.
         /// </summary>
         public XDocument Request(VoidVoucherRequest obj)
         {
@@ -35,7 +35,7 @@ namespace csharp_etaxfree.Providers.PlanetPayment.Requests
                     ),
                     new XElement("terminal",
                         new XElement("terminal_id", obj.Terminal.ID),
-                        new XElement("merchant_vat_number", obj.Seller.TaxRegistrationNumber),
+                        new XElement("merchant_vat_number", "PT" + obj.Seller.TaxRegistrationNumber),
                         new XElement("merchant_id", obj.StoreID),
                         new XElement("training_mode", obj.Terminal.TrainingMode),
                         new XElement("merchant_country_code", "620")
