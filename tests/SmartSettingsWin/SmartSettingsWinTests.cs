@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using SmartSettings.Common.Controllers;
+using SmartSettings.Common.Models;
 using SmartSettings.Win;
 using SmartSettings.Win.Controllers;
 using SmartSettings.Win.Interface;
@@ -158,6 +160,19 @@ namespace EnterpriseApplications.Tests.SmartSettingsWin
 
                 Assert.Equal(new[] { "servers 1", "servers 2", "servers  3", "+" }, servers.TabPages.Cast<TabPage>().Select(p => p.Text));
                 Assert.Equal(new[] { "a", "b", "" }, JObject.Parse(Save(panel))["servers"].Select(s => (string)s["ip"]));
+            }
+            // A caller's own model may leave out the field list of an entry that holds only tabs.
+            var entry = new GenerateFormTabControlModel { MenuLabel = "zones 1", TabType = JTokenType.Object, TabList = new List<GenerateFormTabControlModel>
+                { new GenerateFormTabControlModel { MenuLabel = "area", LabelTextList = new List<GenerateFormLabelTexBoxControlModel> { new GenerateFormLabelTexBoxControlModel { label = "n", value = "1" } } } } };
+            using (var own = new Form())
+            {
+                own.Controls.Add(new GenerateForm().GenerateTabControl(new List<GenerateFormTabControlModel>
+                    { new GenerateFormTabControlModel { MenuLabel = "zones", TabType = JTokenType.Array, TabList = new List<GenerateFormTabControlModel> { entry } } }));
+                own.Show();
+                TabControl zones = Tabs(own, "zones 1");
+                zones.SelectedTab = zones.TabPages[1];
+                Application.DoEvents();
+                Assert.Equal(new[] { "zones 1", "zones  2", "+" }, zones.TabPages.Cast<TabPage>().Select(p => p.Text));
             }
         }
 

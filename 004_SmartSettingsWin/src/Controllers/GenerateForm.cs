@@ -247,7 +247,7 @@ namespace SmartSettings.Win.Controllers
             // The count includes the "+" tab, so with two entries plus "+" the new number is 3.
             tabPage.MenuLabel = string.Format("{0} {1}", label, myTabControl.Controls.Count);
             // The copied entry starts with empty values instead of the template's values.
-            tabPage.LabelTextList.ForEach(label => label.value = string.Empty);
+            tabPage.LabelTextList?.ForEach(label => label.value = string.Empty);
             myTabControl.TabPages.Insert(myTabControl.Controls.Count - 1, GenerateTabPage(tabPage));
 
             return null;
