@@ -263,6 +263,7 @@ namespace EnterpriseApplications.Tests.SageEtaxfree
             Assert.Equal("UDT_86ETAX_Register", root.Name.LocalName);
             Assert.Equal(new[] { "GUID", "Comment", "Date", "Logloop", "RowField1", "StaCalDel_Val", "StaReqDel_Val" },
                 root.Descendants("Fields").Elements("FieldCatalog").Select(f => (string)f.Attribute("Name")));
+            Assert.All(root.Descendants("FieldCatalog").Attributes("Size"), size => int.Parse(size.Value));
             Assert.Throws<DirectoryNotFoundException>(() => SystemCatalog.Create(Path.Combine(_dir, "missing", "catalog.xml")));
         }
     }

@@ -54,7 +54,7 @@ namespace sage_etaxfree.Utilities
                                             new XAttribute(nameof(FieldCatalog.Name), "Comment"),
                                          new XAttribute(nameof(FieldCatalog.Type), "Numeric"),
                                          new XAttribute(nameof(FieldCatalog.Description), "86ETAX_##_At Comment"),
-                                         new XAttribute("Size", "86ETAX_##_At Comment"),
+                                         new XAttribute("Size", "10"),
                                          new XAttribute(nameof(FieldCatalog.Active), "True")
                                         ),
                                         new XElement(nameof(FieldCatalog),
@@ -81,7 +81,7 @@ namespace sage_etaxfree.Utilities
                                                                                                                         new XAttribute(nameof(FieldCatalog.Name), "StaCalDel_Val"),
                                                                                                                         new XAttribute(nameof(FieldCatalog.Type), "Numeric"),
                                                                                                                         new XAttribute(nameof(FieldCatalog.Description), "86ETAX_##_At StaCalDel_Val"),
-                                                                                                                        new XAttribute("Size", "86ETAX_##_At StaCalDel_Val"),
+                                                                                                                        new XAttribute("Size", "2"),
                                                                                                                         new XAttribute(nameof(FieldCatalog.Active), "True")
                                         ),
                                         new XElement(nameof(FieldCatalog),
